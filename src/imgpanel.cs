@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Hibitore
+{
+    public partial class imgpanel : UserControl
+    {
+        protected List<string> imgNumList = new List<string>
+        {
+            "①", "②", "③", "④","⑤", "⑥", "⑦", "⑧", "⑨", "⑩"
+        };
+
+        /// <summary>
+        /// Only the owner passed to the constructor is set; create tells which one.
+        /// </summary>
+        private View_edit ff2;
+        private allTradeControl fff2;
+        private bool create { get; set; }
+        /// <summary>
+        /// The id lives in the control's Name, so Name must stay numeric or int.Parse throws.
+        /// </summary>
+        public int imid { get => int.Parse(Name); set => Name = value.ToString(); }
+
+        
+        private int trid; //トレード画像のパスに使用する（idとは異なる）
+
+        /// <summary>
+        /// For trade 7 and image 2 this gives "7_2.jpg"; the extension is always jpg.
+        /// </summary>
+        public string pathname { get => string.Format("{0}_{1}.jpg", trid, imid); }
+        /// <summary>
+        /// Reading this creates the data folder and its tmp folder if they are missing.
+        /// </summary>
+        public string tmppath
+        {
+            get//一時保管用(edit)
+            {
+                string path = Hibitore.Properties.Settings.Default.datapath;
+                if (!File.Exists(path))
+                {//pathname(C/hibitore)がない場合作る
+                    Directory.CreateDirectory(path);
+                }
+                if (!File.Exists(path + "/tmp"))
+                {//tmpがない場合作る
+                    Directory.CreateDirectory(path + "/tmp");
+                }
+                return path + "/tmp/" + pathname;
+            }
+        }
+        /// <summary>
+        /// This is the stored copy, directly under the data folder.
+        /// </summary>
+        public string imgpath
+        {
+            get//dbに格納されたパス
+            {
+                string path = Hibitore.Properties.Settings.Default.datapath;
+                if (!File.Exists(path))
+                {//pathname(C/hibitore)がない場合作る
+                    Directory.CreateDirectory(path);
+                }
+                return path + "/" + pathname;
+            }
+        }
+
+        /// <summary>
+        /// The preview uses a copy in tmp; File.Copy without overwrite throws if the tmp file
+        /// already exists.
+        /// </summary>
+        public void imglink()
+        {
+            File.Copy(imgpath, tmppath);
+            pictureBox1.ImageLocation = tmppath;
+        }
+
+        public imgpanel(View_edit f2, int imgid)
+        {
+            InitializeComponent();
+            trid = f2.id;
+            imid = imgid;
+            ff2 = f2;
+            create = true;
+        }
+
+        public imgpanel(allTradeControl f2, int imgid)
+        {
+            InitializeComponent();
+            trid = f2.id_base;
+            imid = imgid;
+            fff2 = f2;
+            create = false;
+        }
+
+        /// <summary>
+        /// Dispose the shown image and delete the old file before saving, so the path is free;
+        /// clearing ImageLocation first makes the same path load again. Errors here are ignored.
+        /// </summary>
+        private void Addimgclip_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Clipboard.GetImage() != null)
+                {
+                    if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
+                    File.Delete(tmppath);
+                    Clipboard.GetImage().Save(tmppath);
+                    pictureBox1.ImageLocation = null;
+                    pictureBox1.ImageLocation = tmppath;
+                    if (create)
+                    {
+                        // Each file name is listed once.
+                        if (!ff2.tmplist.Contains(pathname)) ff2.tmplist.Add(pathname);
+                        ff2.saveflg = true;//<-保存してない状態
+                    }
+                    else
+                    {
+                        if (!fff2.tmplist.Contains(pathname)) fff2.tmplist.Add(pathname);
+                        fff2.saveflg = true;//<-保存してない状態
+                    }
+                }
+            }
+            catch
+            {                
+            }
+        }
+
+        /// <summary>
+        /// The old tmp file is deleted first because File.Copy will not overwrite.
+        /// </summary>
+        private void Addimgupload_Click(object sender, EventArgs e)
+        {
+
+            try
+            {
+                OpenFileDialog dlg = new OpenFileDialog();
+
+                //ダイアログのタイトルを指定する
+                dlg.Title = "ファイルを開く";
+
+                //ダイアログの初期ディレクトリを指定する
+                dlg.InitialDirectory = @"C:\";
+                dlg.FileName = "hoge.jpg";
+                dlg.Filter = "イメージファイル(*.jpg;*.png;*.bmp)|*.jpg;*.png;*.bmp";
+                //フィルタのインデックスをセットする
+                dlg.FilterIndex = 1;
+                DialogResult result = dlg.ShowDialog();
+
+                //結果がOKなら
+                if (result == DialogResult.OK)
+                {
+                    string path = dlg.FileName;
+                    if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
+                    File.Delete(tmppath);
+                    File.Copy(path, tmppath);
+                    pictureBox1.ImageLocation = null;
+                    pictureBox1.ImageLocation = tmppath;
+                    if (create)
+                    {
+                        ff2.saveflg = true;//<-保存してない状態
+                    }
+                    else
+                    {
+                        fff2.saveflg = true;//<-保存してない状態
+                    }
+                }
+                else if (result == DialogResult.Cancel)
+                {
+                    return;
+                }
+            }
+            catch
+            {
+                MessageBox.Show(Resources.Message.systemerror);
+            }
+        }
+
+        /// <summary>
+        /// Removes this panel, then gives the remaining panels that have a file ids that follow
+        /// their list position, and rebuilds tmplist from them.
+        /// </summary>
+        private void Delimg_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                File.Delete(tmppath);
+                if (create)
+                {
+                    ff2.Controls.Remove(this);
+                    ff2.imgpanels.Remove(this);
+
+                    //同時に画像のリネーム
+                    int i = 0;
+                    ff2.tmplist.Clear();
+                    foreach (imgpanel ipanel in ff2.imgpanels)
+                    {
+                        // The old path is read before imid changes, because tmppath is derived
+                        // from imid.
+                        string file = ipanel.tmppath;
+                        if (File.Exists(file))
+                        {
+                            ipanel.imid = i;
+
+                            //ファイル名変更
+                            File.Move(file, ipanel.tmppath);
+                            ff2.tmplist.Add(ipanel.pathname);//保存リストに保存
+
+                            ipanel.pictureBox1.ImageLocation = ipanel.tmppath;
+                        }
+                        // The counter advances for every panel, so ids follow list position even
+                        // past panels with no file.
+                        i++;
+                    }
+                    ff2.panelsort();
+                    ff2.saveflg = true;//<-保存してない状態
+                }
+                else
+                {
+                    fff2.Controls.Remove(this);
+                    fff2.imgpanels.Remove(this);
+
+                    //同時に画像のリネーム
+                    int i = 0;
+                    fff2.tmplist.Clear();
+                    foreach (imgpanel ipanel in fff2.imgpanels)
+                    {
+                        string file = ipanel.tmppath;
+                        if (File.Exists(file))
+                        {
+                            ipanel.imid = i;
+
+                            //ファイル名変更
+                            File.Move(file, ipanel.tmppath);
+                            fff2.tmplist.Add(ipanel.pathname);//保存リストに保存
+
+                            ipanel.pictureBox1.ImageLocation = ipanel.tmppath;
+                        }
+                        i++;
+                    }
+                    fff2.panelsort();
+                    fff2.saveflg = true;//<-保存してない状態
+                }
+            }
+            catch
+            {
+                MessageBox.Show(Resources.Message.systemerror);
+            }
+
+
+        }
+
+        /// <summary>
+        /// A View_edit owner scrolls itself; an allTradeControl owner scrolls allTrade_base.
+        /// </summary>
+        private void Movetop_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (create)
+                {
+                    ff2.AutoScrollPosition = new Point(0, 0);
+                }
+                else
+                {
+                    fff2.allTrade_base.AutoScrollPosition = new Point(0, 0);
+                }
+            }
+            catch
+            {
+                MessageBox.Show(Resources.Message.systemerror);
+            }
+        }
+
+        private void Imgpanel_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
