@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Hibitore.Resources;
+using Message = Hibitore.Resources.Message;
 using Hibitore.Properties;
 
 namespace Hibitore

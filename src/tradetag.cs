@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Hibitore.Resources;
+using Message = Hibitore.Resources.Message;
 
 namespace Hibitore
 {
