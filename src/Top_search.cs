@@ -10,5 +10,6 @@ namespace Hibitore
         public void TradeInfoChange(int id, tradeinformation info) { }
         public void changeColorSelected(int id) { }
         public void changeColorOriginal() { }
+        public void TradeDelete(int id) { }
     }
 }
