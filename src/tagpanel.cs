@@ -485,7 +485,7 @@ namespace Hibitore
                 // or delete, and elsewhere there is no menu.
                 if (this.tts.movefrom.moveflag)
                 {
-                    if (this.ttaglist.Count != 0 && e.Y > 0 && e.Y < this.tagbtm.LastOrDefault())
+                    if (this.ttaglist.Count != 0 && rightclickpositionY > 0 && rightclickpositionY < this.tagbtm.LastOrDefault())
                     {
                         this.splitContainer1.Panel2.ContextMenuStrip = this.cont_ins;
                     }
@@ -496,7 +496,7 @@ namespace Hibitore
                 }
                 else
                 {
-                    if (this.ttaglist.Count != 0 && e.Y > 0 && e.Y < this.tagbtm.LastOrDefault())
+                    if (this.ttaglist.Count != 0 && rightclickpositionY > 0 && rightclickpositionY < this.tagbtm.LastOrDefault())
                     {
                         this.splitContainer1.Panel2.ContextMenuStrip = this.cont_movedel;
                     }
