@@ -7,6 +7,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Hibitore.Properties;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Hibitore.Tests
 {
     /// <summary>
