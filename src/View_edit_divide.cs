@@ -778,12 +778,12 @@ namespace Hibitore
 
                                 if (title.Text == "トレードの新規作成(分割)")
                                 {
-                                    tlist_class.addtradelist(datetime_input.Value, checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text, taglist, divList);
+                                    tlist_class.addtradelist(DateTime.Parse(date_txt.Text), checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text, taglist, divList);
                                 }
                                 //トレードの編集の場合は上書き保存
                                 else if(title.Text == "トレード編集")
 	                            {
-                                    tlist_class.updtrade(id, datetime_input.Value, checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text, taglist,divList);
+                                    tlist_class.updtrade(id, DateTime.Parse(date_txt.Text), checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text, taglist,divList);
                                 }
                                 imgfilesave();
 

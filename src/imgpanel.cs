@@ -159,10 +159,12 @@ namespace Hibitore
                     pictureBox1.ImageLocation = tmppath;
                     if (create)
                     {
+                        if (!ff2.tmplist.Contains(pathname)) ff2.tmplist.Add(pathname);
                         ff2.saveflg = true;//<-保存してない状態
                     }
                     else
                     {
+                        if (!fff2.tmplist.Contains(pathname)) fff2.tmplist.Add(pathname);
                         fff2.saveflg = true;//<-保存してない状態
                     }
                 }
