@@ -488,6 +488,7 @@ namespace Hibitore
                 imgalldelete();
                 tlist_class = new tradelist();
                 tlist_class.deltrade(id);
+                topSearch.TradeDelete(id);
                 foreach (string f in imglist)
                 {
                     File.Delete(f);

@@ -30,7 +30,7 @@ namespace Hibitore.Properties {
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("display")]
+        [global::System.Configuration.DefaultSettingValueAttribute("./imgview.sh")]
         public string imgViewPath {
             get {
                 return ((string)(this["imgViewPath"]));
