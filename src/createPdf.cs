@@ -44,12 +44,14 @@ namespace Hibitore
             item("損益(円)", StrDoubleFunc.profitToStr(trade.profit));
             item("タグ", string.Join("、", trade.taglist ?? new List<string>()));
 
-            //分割トレードは約定ごとの行を書く(日付が最小値の行は空き)
+            //分割トレードは約定ごとの行を書く(日付が最小値の行と、pips・Lot・損益がすべて未入力の行は空き)
             if (trade.divideFlg && trade.divTradeList != null)
             {
+                double none = double.Parse(Resources.LogicalMark.NO_VALUE);
                 item("分割トレード", "");
                 row(divideX, "日付", "損益(pips)", "取引数量(Lot)", "損益(円)");
-                foreach (var d in trade.divTradeList.Where(d => d.tdate_divide != DateTime.MinValue))
+                foreach (var d in trade.divTradeList.Where(d => d.tdate_divide != DateTime.MinValue
+                    && !(d.pips_divide == none && d.lot_divide == none && d.profit_divide == none)))
                 {
                     row(divideX, StrDoubleFunc.DateToStr(d.tdate_divide), StrDoubleFunc.pipsToStr(d.pips_divide),
                         StrDoubleFunc.lotToStr(d.lot_divide), StrDoubleFunc.profitToStr(d.profit_divide));

@@ -28,7 +28,7 @@ namespace Hibitore.Tests
                     new divideTradeInformation { id = 0, tdate_divide = new DateTime(2024, 5, 2), pips_divide = 7.5, lot_divide = 0.5, profit_divide = 3750 },
                     new divideTradeInformation { id = 1, tdate_divide = new DateTime(2024, 5, 3), pips_divide = -2.5, lot_divide = 0.5, profit_divide = -1250 },
                     new divideTradeInformation { id = 2, tdate_divide = DateTime.MinValue },
-                    new divideTradeInformation { id = 3, tdate_divide = DateTime.MinValue },
+                    new divideTradeInformation { id = 3, tdate_divide = new DateTime(2024, 5, 4), pips_divide = NoValue, lot_divide = NoValue, profit_divide = NoValue },   // 入力のない行
                 },
             };
         }
@@ -103,6 +103,7 @@ namespace Hibitore.Tests
             Assert.Contains("分割トレード", text);
             Assert.Matches(@"2024年05月02日\s+7\.5\s+0\.5\s+3750", text);
             Assert.Matches(@"2024年05月03日\s+-2\.5\s+0\.5\s+-1250", text);
+            Assert.DoesNotContain("2024年05月04日", text);
             // 日付が最小値の行(空き)は書かない
             Assert.DoesNotMatch(@"-\s+0\s+0\s+0", text);
         }
