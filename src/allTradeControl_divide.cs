@@ -303,7 +303,8 @@ namespace Hibitore
                                     updateInfo.lot,
                                     updateInfo.profit,
                                     updateInfo.comment,
-                                    updateInfo.taglist);
+                                    updateInfo.taglist,
+                                    updateInfo.divTradeList);
 
                                 top_Search.TradeInfoChange(id_base, updateInfo);
                                 // Keeps the in-memory list current for prev/next navigation and
@@ -634,8 +635,6 @@ namespace Hibitore
                 tradeInfo.divideFlg = true;
                 tradeInfo.divTradeList = divideTrade1.divTInfoArray();
 
-                // Unlike the overload used in formClosing, this call also passes the partial-exit
-                // rows.
                 tlist_class.updtrade(id_base, 
                     tradeInfo.tdate, 
                     tradeInfo.pips, 
@@ -741,6 +740,8 @@ namespace Hibitore
                 tradeInfo.comment = comment_txt.Text;
 
                 tradeInfo.taglist = taglist;
+                tradeInfo.divideFlg = true;
+                tradeInfo.divTradeList = this.tradeInfo.divTradeList;
 
                 var pl = new PrintPageSelect();
 
