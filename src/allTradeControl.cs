@@ -85,6 +85,28 @@ namespace Hibitore
         }
 
         /// <summary>
+        /// Mono ではボタンにフォーカスがあると矢印キーがフォーカス移動に使われ、画面の KeyDown に届かない。
+        /// そのため Ctrl+←/→ と ↑/↓ は画面の KeyDown と同じ操作をここで行う(テキストボックスの ↑/↓ は画面の KeyDown に任せる)。
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == (Keys.Control | Keys.Right) || keyData == (Keys.Control | Keys.Left))
+            {
+                //フォーカスが非表示になった側のパネルに残ることがあるため、表示中のパネルのボタンを押す
+                allTradeControl shown = allTrade_base.Controls.OfType<allTradeControl>().First(c => c.Visible);
+                (keyData == (Keys.Control | Keys.Right) ? shown.next_btn : shown.prev_btn).PerformClick();
+                return true;
+            }
+            if (allTrade_base != null && (keyData == Keys.Down || keyData == Keys.Up) && !(ActiveControl is TextBoxBase))
+            {
+                Point p = allTrade_base.AutoScrollPosition;
+                allTrade_base.AutoScrollPosition = new Point(-p.X, -p.Y + (keyData == Keys.Down ? 10 : -10));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
         /// 表示前の初期化(デザイナーが null にしたリストを作り直す)
         /// </summary>
         public void init_load(int ind)

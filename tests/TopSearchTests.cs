@@ -300,8 +300,9 @@ namespace Hibitore.Tests
                 using (var f = Open())
                 {
                     View_edit.newedit = false;
+                    var before = Application.OpenForms.OfType<View_edit>().ToList();
                     Find<Button>(f, "newtrade_btn").PerformClick();
-                    var edit = Application.OpenForms.OfType<View_edit>().Single();
+                    var edit = Application.OpenForms.OfType<View_edit>().Except(before).Single();
                     Assert.Equal(2, edit.id);
                     edit.Close();
                     View_edit.newedit = true;
@@ -313,7 +314,7 @@ namespace Hibitore.Tests
                     {
                         View_edit.newedit = false;
                     }
-                    Assert.Empty(Application.OpenForms.OfType<View_edit>());
+                    Assert.Equal(before, Application.OpenForms.OfType<View_edit>());
                     Assert.Equal(new[] { "すでにトレードの新規作成および編集画面が開いている場合、この操作はできません。" }, a.Messages);
                 }
             });
