@@ -562,8 +562,16 @@ namespace Hibitore
         /// </summary>
         private void addbtn_img_Click(object sender, EventArgs e)
         {
-            addimgpanel(imgpanels.Count == 0 ? 0 : imgpanels.Max(p => p.imid) + 1);
+            addimgpanel(nextimid(imgpanels));
             panelsort();
+        }
+
+        /// <summary>
+        /// 新しい画像パネルの番号(今ある番号の最大 + 1。番号が重なると同じファイルを使ってしまう)
+        /// </summary>
+        internal static int nextimid(List<imgpanel> panels)
+        {
+            return panels.Count == 0 ? 0 : panels.Max(p => p.imid) + 1;
         }
 
         private imgpanel addimgpanel(int imgid)
@@ -594,18 +602,35 @@ namespace Hibitore
         {
             foreach (string f in imglist)
             {
-                addimgpanel(int.Parse(Path.GetFileNameWithoutExtension(f).Split('_')[1])).imglink();
+                addimgpanel(imgnumber(f)).imglink();
             }
         }
 
         /// <summary>
-        /// 保存済みの画像一覧をデータフォルダから作る({id}_{n}.jpg の n 順)
+        /// 画像ファイル名({id}_{n}.jpg)の番号 n
+        /// </summary>
+        internal static int imgnumber(string file)
+        {
+            return int.Parse(Path.GetFileNameWithoutExtension(file).Split('_')[1]);
+        }
+
+        /// <summary>
+        /// データフォルダにあるトレードの画像({id}_{n}.jpg)を n の順に返す(データフォルダ + "/" + ファイル名)
+        /// </summary>
+        internal static List<string> savedimages(int tradeid)
+        {
+            string dir = Properties.Settings.Default.datapath;
+            return Directory.GetFiles(dir, tradeid + "_*.jpg").Select(Path.GetFileName)
+                .OrderBy(imgnumber).Select(f => dir + "/" + f).ToList();
+        }
+
+        /// <summary>
+        /// 保存済みの画像一覧をデータフォルダから作る
         /// </summary>
         protected void makeimglist()
         {
             imglist.Clear();
-            imglist.AddRange(Directory.GetFiles(imgpath, id + "_*.jpg").Select(Path.GetFileName)
-                .OrderBy(f => int.Parse(f.Split('_', '.')[1])).Select(f => imgpath + "/" + f));
+            imglist.AddRange(savedimages(id));
         }
 
         /// <summary>

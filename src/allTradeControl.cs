@@ -239,12 +239,7 @@ namespace Hibitore
         /// </summary>
         protected void makeimglist()
         {
-            imglist = new List<string>();
-            string path;
-            for (int i = 0; File.Exists(path = string.Format("{0}/{1}_{2}.jpg", imgpath, id_base, i)); i++)
-            {
-                imglist.Add(path);
-            }
+            imglist = View_edit.savedimages(id_base);
         }
 
         /// <summary>
@@ -291,18 +286,18 @@ namespace Hibitore
         /// </summary>
         protected void makeimgpanels()
         {
-            for (int i = 0; i < imglist.Count; i++)
+            foreach (string f in imglist)
             {
-                addimgpanel().imglink();
+                addimgpanel(View_edit.imgnumber(f)).imglink();
             }
         }
 
         /// <summary>
-        /// 次の番号の画像パネルを追加する
+        /// 番号 imgid の画像パネルを追加する
         /// </summary>
-        private imgpanel addimgpanel()
+        private imgpanel addimgpanel(int imgid)
         {
-            var ipanel = new imgpanel(this, imgpanels.Count);
+            var ipanel = new imgpanel(this, imgid);
             Controls.Add(ipanel);
             imgpanels.Add(ipanel);
             return ipanel;
@@ -323,7 +318,7 @@ namespace Hibitore
 
         private void addbtn_img_Click(object sender, EventArgs e)
         {
-            addimgpanel();
+            addimgpanel(View_edit.nextimid(imgpanels));
             panelsort();
         }
 

@@ -84,7 +84,8 @@ namespace Hibitore.Tests
         public void EditsUpdatesAndDeletesUntilTheWindowCloses()
         {
             var dir = TestData.NewDataFolder();
-            using (var bmp = new Bitmap(16, 16)) bmp.Save(Path.Combine(dir, "1_0.jpg"), ImageFormat.Jpeg);
+            // 画像パネルを消すと番号が飛ぶことがある(1_0 がなく 1_1 だけ)
+            using (var bmp = new Bitmap(16, 16)) bmp.Save(Path.Combine(dir, "1_1.jpg"), ImageFormat.Jpeg);
             Ui(a =>
             {
                 var list = Seed();
@@ -95,7 +96,7 @@ namespace Hibitore.Tests
 
                 Click(n, "edit_btn");
                 Assert.Single(n.imgpanels);
-                Assert.True(File.Exists(Path.Combine(dir, "tmp", "1_0.jpg")));
+                Assert.True(File.Exists(Path.Combine(dir, "tmp", "1_1.jpg")));
                 Find<TextBox>(n, "pips_input").Text = "abc";
                 Click(n, "update_btn");
                 Assert.Contains("pips、枚数、収益は半角数字である必要があります。入力を再度やり直してください。", a.Messages);
@@ -108,12 +109,12 @@ namespace Hibitore.Tests
                 Assert.Equal("変更\n2行", Trade(dir, 1).Element("comment").Value);
                 Assert.Equal(12.5, list[0].pips);
                 Assert.Equal("トレード詳細", Find<Label>(n, "title").Text);
-                Assert.True(File.Exists(Path.Combine(dir, "1_0.jpg")));
+                Assert.True(File.Exists(Path.Combine(dir, "1_1.jpg")));
                 Assert.Empty(Directory.GetFiles(Path.Combine(dir, "tmp")));
 
                 Click(n, "delete_btn");
                 Assert.Null(Trade(dir, 1));
-                Assert.False(File.Exists(Path.Combine(dir, "1_0.jpg")));
+                Assert.False(File.Exists(Path.Combine(dir, "1_1.jpg")));
                 Assert.Equal(new[] { 2, 3 }, list.Select(t => t.id));
                 Assert.True(f.allTradeControl_divide1.Visible);
 
