@@ -316,9 +316,8 @@ namespace Hibitore
         /// </summary>
         private void openEdit(bool divide)
         {
-            if (View_edit.newedit)
+            if (View_edit.neweditopen())
             {
-                MessageBox.Show("すでにトレードの新規作成および編集画面が開いている場合、この操作はできません。", caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             try

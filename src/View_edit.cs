@@ -178,20 +178,37 @@ namespace Hibitore
         /// </summary>
         private bool savecheck()
         {
+            return !nopicture(imgpanels_nopicture) && withinlimit(tlist_class);
+        }
+
+        /// <summary>
+        /// 画像が取り込まれていない画像パネルがあればメッセージを出して true(allTradeControl と共用)
+        /// </summary>
+        internal static bool nopicture(List<imgpanel> panels)
+        {
+            if (panels.Count == 0)
+            {
+                return false;
+            }
+            MessageBox.Show("画像パネルの一部に画像が取り込まれていません。" +
+                "対象の画像パネルを削除するか、画像を取り込んだ後、再度実行してください。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return true;
+        }
+
+        /// <summary>
+        /// 保存済みの件数が試用版・ライセンスの上限内なら true。超えていればメッセージを出して false(allTradeControl と共用)
+        /// </summary>
+        internal static bool withinlimit(tradelist tl)
+        {
             string msg = null;
             string classstr = Properties.Settings.Default.licence;
-            if (imgpanels_nopicture.Count != 0)
-            {
-                msg = "画像パネルの一部に画像が取り込まれていません。" +
-                    "対象の画像パネルを削除するか、画像を取り込んだ後、再度実行してください。";
-            }
             //保存上限を超えていて、無制限ライセンスを持っていない場合
-            else if ((tlist_class.tradetotal() >= trademaxNormalLicence) && !licence.checklicence(classstr))
+            if ((tl.tradetotal() >= trademaxNormalLicence) && !licence.checklicence(classstr))
             {
                 msg = "保存可能なトレード数の上限を超えています。無制限ライセンスを購入ください。";
             }
             //試用版の上限を超えていて、ライセンスを持っていない場合
-            else if ((tlist_class.tradetotal() >= trademaxTrial) && (tlist_class.tradetotal() < trademaxNormalLicence) && !licence.checkNormalLicence(classstr) && !licence.checklicence(classstr))
+            else if ((tl.tradetotal() >= trademaxTrial) && (tl.tradetotal() < trademaxNormalLicence) && !licence.checkNormalLicence(classstr) && !licence.checklicence(classstr))
             {
                 msg = "保存可能なトレード数の上限を超えています。ライセンスを購入ください。";
             }
@@ -203,14 +220,26 @@ namespace Hibitore
         }
 
         /// <summary>
+        /// pips、枚数、収益が数字(空白、-は値なし)なら true。そうでなければメッセージを出して false(allTradeControl と共用)
+        /// </summary>
+        internal static bool numbercheck(params string[] texts)
+        {
+            double num;
+            if (texts.All(t => t == string.Empty || t == StrDoubleFunc.hyphen || double.TryParse(t, out num)))
+            {
+                return true;
+            }
+            MessageBox.Show("pips、枚数、収益は半角数字である必要があります。入力を再度やり直してください。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+
+        /// <summary>
         /// 入力を確認して表示用ラベルに移す。pips、枚数、収益が数字(空白、-は値なし)でなければ false
         /// </summary>
         private bool inputtotxt()
         {
-            double num;
-            if (!new TextBox[] { pips_input, lot_input, profit_input }.All(t => t.Text == string.Empty || t.Text == StrDoubleFunc.hyphen || double.TryParse(t.Text, out num)))
+            if (!numbercheck(pips_input.Text, lot_input.Text, profit_input.Text))
             {
-                MessageBox.Show("pips、枚数、収益は半角数字である必要があります。入力を再度やり直してください。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
             datebeforeformat = datetime_input.Value.Date;
@@ -257,9 +286,9 @@ namespace Hibitore
         }
 
         /// <summary>
-        /// 例外に応じたメッセージを出す
+        /// 例外に応じたメッセージを出す(allTradeControl と共用)
         /// </summary>
-        private static void errormessage(Exception ex)
+        internal static void errormessage(Exception ex)
         {
             if (ex is FileNotFoundException || ex is DirectoryNotFoundException)
             {
@@ -272,9 +301,9 @@ namespace Hibitore
         }
 
         /// <summary>
-        /// 新規作成・編集画面が既に開いていればメッセージを出して true
+        /// 新規作成・編集画面が既に開いていればメッセージを出して true(メイン画面と共用)
         /// </summary>
-        private static bool neweditopen()
+        internal static bool neweditopen()
         {
             if (newedit)
             {

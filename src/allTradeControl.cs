@@ -277,7 +277,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
             }
         }
 
@@ -369,31 +369,6 @@ namespace Hibitore
             }
         }
 
-        /// <summary>
-        /// 画像が取り込まれていない画像パネルがあればメッセージを出してtrue
-        /// </summary>
-        private bool nopicture()
-        {
-            if (imgpanels_nopicture.Count == 0) return false;
-            MessageBox.Show("画像パネルの一部に画像が取り込まれていません。対象の画像パネルを削除するか、画像を取り込んだ後、再度実行してください。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            return true;
-        }
-
-        /// <summary>
-        /// 例外の種類に合わせてエラーメッセージを表示する
-        /// </summary>
-        private static void errormessage(Exception ex)
-        {
-            if (ex is DirectoryNotFoundException || ex is FileNotFoundException)
-            {
-                MessageBox.Show(Resources.Message.datafilenotfound, Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            }
-            else
-            {
-                MessageBox.Show(Resources.Message.systemerror);
-            }
-        }
-
         private void input_Changed(object sender, EventArgs e)
         {
             saveflg = true;
@@ -406,7 +381,7 @@ namespace Hibitore
         {
             try
             {
-                if (nopicture()) return;
+                if (View_edit.nopicture(imgpanels_nopicture)) return;
                 tmpfiledelete();
                 top_Search.imgControl.imgKill();
                 allTrade_base.AutoScrollPosition = new Point(0, 0);
@@ -446,7 +421,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
             }
         }
 
@@ -455,29 +430,13 @@ namespace Hibitore
         /// </summary>
         private bool tradesave()
         {
-            if (nopicture()) return false;
-
             //保存直前に再度判定を行う。（判定後に他の処理で規定値を超えた場合のため）
-            var activatedLicence = Properties.Settings.Default.licence;
-            if (tlist_class.tradetotal() >= trademaxNormalLicence && !licence.checklicence(activatedLicence))
-            {
-                MessageBox.Show("保存可能なトレード数の上限を超えています。無制限ライセンスを購入ください。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return false;
-            }
-            else if (tlist_class.tradetotal() >= trademaxTrial && tlist_class.tradetotal() < trademaxNormalLicence && !licence.checkNormalLicence(activatedLicence) && !licence.checklicence(activatedLicence))
-            {
-                MessageBox.Show("保存可能なトレード数の上限を超えています。ライセンスを購入ください。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return false;
-            }
+            if (View_edit.nopicture(imgpanels_nopicture) || !View_edit.withinlimit(tlist_class)) return false;
 
             //分割トレードの集計と同じ判定(半角数字、全て空白、負の枚数)
             double d;
             var inputs = new[] { pips_input.Text, lot_input.Text, profit_input.Text };
-            if (!inputs.All(x => double.TryParse(x, out d) || x == StrDoubleFunc.hyphen || x == string.Empty))
-            {
-                MessageBox.Show("pips、枚数、収益は半角数字である必要があります。入力を再度やり直してください。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return false;
-            }
+            if (!View_edit.numbercheck(inputs)) return false;
             if (inputs.All(x => x == StrDoubleFunc.hyphen || x == string.Empty))
             {
                 MessageBox.Show("pips、枚数、収益は全て空白にはできません。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -532,7 +491,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
             }
         }
 
@@ -570,7 +529,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
             }
         }
 
@@ -594,7 +553,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
             }
         }
 
@@ -625,7 +584,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
             }
         }
 
@@ -654,7 +613,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
             }
         }
 
@@ -693,7 +652,7 @@ namespace Hibitore
             }
             catch (Exception ex)
             {
-                errormessage(ex);
+                View_edit.errormessage(ex);
                 tmpfiledelete();
             }
             if (!cancelflg) allTrade_Base.allTradeViewFlg = false;
