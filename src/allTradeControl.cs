@@ -381,7 +381,7 @@ namespace Hibitore
         {
             try
             {
-                if (View_edit.nopicture(imgpanels_nopicture)) return;
+                if (View_edit.nopicture(imgpanels_nopicture) || View_edit.neweditopen()) return;
                 tmpfiledelete();
                 top_Search.imgControl.imgKill();
                 allTrade_base.AutoScrollPosition = new Point(0, 0);
@@ -418,6 +418,7 @@ namespace Hibitore
                 panelsort();
 
                 saveflg = false;
+                View_edit.newedit = true;
             }
             catch (Exception ex)
             {
@@ -433,20 +434,8 @@ namespace Hibitore
             //保存直前に再度判定を行う。（判定後に他の処理で規定値を超えた場合のため）
             if (View_edit.nopicture(imgpanels_nopicture) || !View_edit.withinlimit(tlist_class)) return false;
 
-            //分割トレードの集計と同じ判定(半角数字、全て空白、負の枚数)
-            double d;
-            var inputs = new[] { pips_input.Text, lot_input.Text, profit_input.Text };
-            if (!View_edit.numbercheck(inputs)) return false;
-            if (inputs.All(x => x == StrDoubleFunc.hyphen || x == string.Empty))
-            {
-                MessageBox.Show("pips、枚数、収益は全て空白にはできません。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return false;
-            }
-            if (double.TryParse(lot_input.Text, out d) && d < 0)
-            {
-                MessageBox.Show("枚数は正の数である必要があります。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return false;
-            }
+            //新規作成画面と同じ判定(半角数字)
+            if (!View_edit.numbercheck(new[] { pips_input.Text, lot_input.Text, profit_input.Text })) return false;
 
             var updateInfo = tradeinformations[index];
             updateInfo.tdate = datetime_input.Value;
@@ -460,6 +449,7 @@ namespace Hibitore
             tlist_class = new tradelist();
             tlist_class.updtrade(id_base, updateInfo.tdate, updateInfo.pips, updateInfo.lot, updateInfo.profit, updateInfo.comment, updateInfo.taglist);
             title.Text = "トレード詳細";
+            View_edit.newedit = false;
 
             top_Search.TradeInfoChange(id_base, updateInfo);
             tradeinformations[index] = updateInfo;
@@ -656,6 +646,7 @@ namespace Hibitore
                 tmpfiledelete();
             }
             if (!cancelflg) allTrade_Base.allTradeViewFlg = false;
+            if (!cancelflg && title.Text != "トレード詳細") View_edit.newedit = false;
             return cancelflg;
         }
     }

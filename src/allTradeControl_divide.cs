@@ -370,6 +370,7 @@ namespace Hibitore
 
             // The catch blocks never set cancelflg. After an exception the view closes unless a
             // flag was already set earlier in this call.
+            if (!cancelflg && title.Text != "トレード詳細(分割)") View_edit.newedit = false;
             return cancelflg;
 
         }
@@ -453,6 +454,7 @@ namespace Hibitore
                     MessageBox.Show("画像パネルの一部に画像が取り込まれていません。対象の画像パネルを削除するか、画像を取り込んだ後、再度実行してください。", caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
+                if (View_edit.neweditopen()) return;
 
                 //一時ファイルから削除しておく
                 tmpfiledelete();
@@ -559,6 +561,7 @@ namespace Hibitore
                 divideTrade1.saveflg = false;
 
                 this.Text = caption.tradeedit;
+                View_edit.newedit = true;
             }
             catch (DirectoryNotFoundException)
             {
@@ -612,6 +615,7 @@ namespace Hibitore
                      
                 // Switches back to view mode before saving. formClosing relies on this text.
                 title.Text = "トレード詳細(分割)";
+                View_edit.newedit = false;
 
                 if (date_txt.Text == StrDoubleFunc.hyphen)
                 {

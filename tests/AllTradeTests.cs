@@ -154,6 +154,42 @@ namespace Hibitore.Tests
         }
 
         [Fact]
+        public void AClickOnAnotherResultDoesNotMoveTheViewWhileEditing()
+        {
+            var dir = TestData.NewDataFolder();
+            Ui(a =>
+            {
+                var f = new allTrade_Base(Seed(), 1, new Top_search());
+                f.Show(); TestData.Pump();
+                var d = f.allTradeControl_divide1;
+                Click(d, "edit_btn");
+                Find<TextBox>(d, "pips_input1").Text = "8";
+                f.selectBtnClick(1); TestData.Pump();
+                Assert.Equal(1, f.index);
+                Assert.True(d.Visible);
+                a.Answer = DialogResult.Yes;
+                f.Close(); TestData.Pump();
+                Assert.Equal("13", Trade(dir, 2).Element("pips").Value);
+                Assert.Equal("通常1", Trade(dir, 1).Element("comment").Value);
+
+                // 通常トレードは新規作成画面と同じく空白のまま更新でき、更新後は移動できる
+                f = new allTrade_Base(Seed(), 0, new Top_search());
+                f.Show(); TestData.Pump();
+                var n = f.allTradeControl1;
+                Click(n, "edit_btn");
+                foreach (var name in new[] { "pips_input", "lot_input", "profit_input" }) Find<TextBox>(n, name).Text = "";
+                f.selectBtnClick(3); TestData.Pump();
+                Assert.Equal(0, f.index);
+                Click(n, "update_btn");
+                Assert.Equal(NO.ToString(), Trade(dir, 1).Element("lot").Value);
+                Assert.Equal("-3", Trade(dir, 3).Element("pips").Value);
+                f.selectBtnClick(3); TestData.Pump();
+                Assert.Equal(2, f.index);
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void TrialLimitRefusesUpdateAndTheClosePromptKeepsTheWindowOpen()
         {
             var dir = TestData.NewDataFolder();
