@@ -707,13 +707,31 @@ namespace Hibitore
         /// </summary>
         protected void imgfilesave()
         {
-            foreach (string f in Directory.GetFiles(imgpath, id + "_*.jpg"))
+            imgfilesave(id, tmplist);
+        }
+
+        /// <summary>
+        /// 一時フォルダの画像(names)をデータフォルダに移す。トレード tradeid の古い画像は消す(詳細画面と共用)
+        /// </summary>
+        internal static void imgfilesave(int tradeid, List<string> names)
+        {
+            string dir = Properties.Settings.Default.datapath;
+            imgfiledelete(dir, tradeid);
+            foreach (string f in names)
+            {
+                File.Move(dir + "/tmp/" + f, dir + "/" + f);
+            }
+        }
+
+        /// <summary>
+        /// dir にあるトレード tradeid の画像を削除する(詳細画面と共用)
+        /// </summary>
+        internal static void imgfiledelete(string dir, int tradeid)
+        {
+            if (!Directory.Exists(dir)) return;
+            foreach (string f in Directory.GetFiles(dir, tradeid + "_*.jpg"))
             {
                 File.Delete(f);
-            }
-            foreach (string f in tmplist)
-            {
-                File.Move(imgpath + "/tmp/" + f, imgpath + "/" + f);
             }
         }
 
@@ -722,13 +740,7 @@ namespace Hibitore
         /// </summary>
         protected void tmpfiledelete()
         {
-            if (Directory.Exists(imgpath + "/tmp"))
-            {
-                foreach (string f in Directory.GetFiles(imgpath + "/tmp", id + "_*.jpg"))
-                {
-                    File.Delete(f);
-                }
-            }
+            imgfiledelete(imgpath + "/tmp", id);
         }
 
         /// <summary>

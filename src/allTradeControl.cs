@@ -323,23 +323,11 @@ namespace Hibitore
         }
 
         /// <summary>
-        /// dir にあるこのトレードの画像を削除する
-        /// </summary>
-        private void imgfiledelete(string dir)
-        {
-            if (!Directory.Exists(dir)) return;
-            foreach (string f in Directory.GetFiles(dir, id_base + "_*.jpg"))
-            {
-                File.Delete(f);
-            }
-        }
-
-        /// <summary>
         /// 一時フォルダにあるこのトレードの画像を削除する
         /// </summary>
         protected void tmpfiledelete()
         {
-            imgfiledelete(imgpath + "/tmp");
+            View_edit.imgfiledelete(imgpath + "/tmp", id_base);
         }
 
         /// <summary>
@@ -347,11 +335,7 @@ namespace Hibitore
         /// </summary>
         protected void imgfilesave()
         {
-            imgfiledelete(imgpath);
-            foreach (string name in tmplist)
-            {
-                File.Copy(imgpath + "/tmp/" + name, imgpath + "/" + name, true);
-            }
+            View_edit.imgfilesave(id_base, tmplist);
             tmpfiledelete();
         }
 
@@ -559,7 +543,7 @@ namespace Hibitore
                 top_Search.imgControl.imgKill();
                 imgalldelete();
                 tlist_class.deltrade(id);
-                imgfiledelete(imgpath);
+                View_edit.imgfiledelete(imgpath, id);
 
                 tradeinformations.RemoveAt(index);
                 top_Search.TradeDelete(id);
