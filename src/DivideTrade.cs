@@ -24,7 +24,7 @@ namespace Hibitore {
         /// Ratio of the screen's horizontal DPI to 96, e.g. 144 DPI gives 1.5. locAdjust multiplies
         /// every layout constant by it.
         /// </summary>
-        protected float DpiScale = new System.Windows.Forms.Form().CreateGraphics().DpiX / 96.0f;
+        protected float DpiScale = Program.DpiScale();
 
         public DivideTrade() {
             InitializeComponent();

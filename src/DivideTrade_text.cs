@@ -9,7 +9,7 @@ namespace Hibitore
         #region ---------- public ----------
 
         // スケール調整用
-        protected float DpiScale { get; } = new Form().CreateGraphics().DpiX / 96;
+        protected float DpiScale { get; } = Program.DpiScale();
 
         /// <summary>
         /// Rows 0 to 3 map to markers ① to ④. The setter needs at least four entries, as do the

@@ -33,5 +33,17 @@ namespace Hibitore
                 mutex.Close();
             }
         }
+
+        /// <summary>
+        /// 画面の横方向の DPI の 96 に対する倍率。測るために作る Form と Graphics はすぐに破棄する。
+        /// </summary>
+        internal static float DpiScale()
+        {
+            using (var form = new Form())
+            using (var graphics = form.CreateGraphics())
+            {
+                return graphics.DpiX / 96f;
+            }
+        }
     }
 }

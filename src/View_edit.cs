@@ -51,7 +51,7 @@ namespace Hibitore
         /// </summary>
         public List<imgpanel> imgpanels = new List<imgpanel>();
 
-        protected float DpiScale = new Form().CreateGraphics().DpiX / 96;
+        protected float DpiScale = Program.DpiScale();
         protected Top_search topSearch;
         protected tradelist tlist_class = new tradelist();
         protected List<string> taglist = new List<string>();

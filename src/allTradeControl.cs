@@ -41,7 +41,7 @@ namespace Hibitore
         protected List<tradeinformation> tradeinformations { get => allTrade_base.tinfos; }
         protected int index { get => allTrade_base.index; }
 
-        protected static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96;
+        protected static readonly float DpiScale = Program.DpiScale();
         //各列(日付、pips、枚数、収益)の中心のX座標。罫線の間の中央
         protected int dateX_center { get => (border_vertical0.Left + border_vertical1.Right) / 2; }
         protected int pipsX_center { get => (border_vertical1.Left + border_vertical2.Right) / 2; }

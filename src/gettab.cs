@@ -26,7 +26,7 @@ namespace Hibitore
         private List<gettab_panel> panellist;
         public List<string> checkedlist { get; set; } //選ばれたタグ
         public List<string> checkedlist_old { get; set; } //表示されたタグ
-        static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96;
+        static readonly float DpiScale = Program.DpiScale();
         public gettab()
         {
             InitializeComponent();

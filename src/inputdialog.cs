@@ -10,7 +10,7 @@ namespace Hibitore
         /// Set only when OK is clicked; it stays null after Cancel.
         /// </summary>
         public string drex;
-        static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96;
+        static readonly float DpiScale = Program.DpiScale();
         public inputdialog(string str)
         {
             InitializeComponent();

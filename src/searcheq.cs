@@ -12,7 +12,7 @@ namespace Hibitore
         private int nopanelwidth;
         private int nopanelheight;
         public List<string> equationstrlist;
-        private static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96f;
+        private static readonly float DpiScale = Program.DpiScale();
 
         public searcheq(List<string> formstlist)
         {

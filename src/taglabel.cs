@@ -14,7 +14,7 @@ namespace Hibitore
         /// Pixel sizes below are designed for 96 DPI; at 144 DPI this is 1.5, so the 10-pixel left
         /// padding becomes 15.
         /// </summary>
-        private static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96f;
+        private static readonly float DpiScale = Program.DpiScale();
 
         public Label lblobj { get; set; }
 

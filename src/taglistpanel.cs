@@ -14,7 +14,7 @@ namespace Hibitore
         /// </summary>
         public List<Label> lbllist;
         int textheight = (int)(24 * DpiScale);
-        static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96;
+        static readonly float DpiScale = Program.DpiScale();
         public taglistpanel()
         {
             InitializeComponent();

@@ -26,7 +26,7 @@ namespace Hibitore
         /// Computed once per process from a throwaway form's horizontal DPI, relative to the 96-DPI
         /// baseline. At 144 DPI this is 1.5, at 120 DPI it is 1.25.
         /// </summary>
-        private static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96f;
+        private static readonly float DpiScale = Program.DpiScale();
 
         /// <summary>
         /// Height of one tag row. At a scale of 1.5 this is 35 * 1.5 = 52.5, which the cast

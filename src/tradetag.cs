@@ -62,7 +62,7 @@ namespace Hibitore
         /// <summary>
         /// DPI倍率
         /// </summary>
-        private static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96f; // 96dpi の倍率
+        private static readonly float DpiScale = Program.DpiScale(); // 96dpi の倍率
 
         // コンポーネント
         /// <summary>
