@@ -219,10 +219,11 @@ namespace Hibitore
                         }
                         else if (eachskeyw == Resources.LogicalMark.NOT)
                         {
-                            // A NOT that follows earlier tokens is emitted as "and not", so the
-                            // keyword sequence A NOT B checks as A and not B. Only a NOT at the
-                            // very start stays a bare "not".
-                            formstr = t == 0 ? formstr + "not" : formstr + "and not";
+                            // A NOT that follows a keyword or a closing bracket is emitted as
+                            // "and not", so the keyword sequence A NOT B checks as A and not B. A NOT
+                            // at the very start or after AND, OR or an opening bracket stays a bare
+                            // "not", with a space that keeps it apart from a preceding "and" or "or".
+                            formstr = t == 0 || new[] { Resources.LogicalMark.AND, Resources.LogicalMark.OR, Resources.LogicalMark.LEFTPSIS }.Contains(flist[t - 1]) ? formstr + " not" : formstr + "and not";
                             t += 1;
                         }
                         else if (eachskeyw == Resources.LogicalMark.LEFTPSIS)

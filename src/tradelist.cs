@@ -551,12 +551,14 @@ namespace Hibitore
                     }
                     else if (wkstr == global::Hibitore.Resources.LogicalMark.NOT)
                     {
-                        // A leading NOT just negates. A NOT after any other token is joined with
-                        // "and not", so "A NOT B" means A and not B. For example, tags A and NOT B
-                        // on a trade tagged only A give "(1=1)and not(1=2)", which is true.
-                        if (i == 0)
+                        // A leading NOT, or one after AND, OR or an opening bracket, just negates;
+                        // its space keeps it apart from a preceding "and" or "or". A NOT after a
+                        // tag or a closing bracket is joined with "and not", so "A NOT B" means A
+                        // and not B. For example, tags A and NOT B on a trade tagged only A give
+                        // "(1=1)and not(1=2)", which is true.
+                        if (i == 0 || new[] { global::Hibitore.Resources.LogicalMark.AND, global::Hibitore.Resources.LogicalMark.OR, global::Hibitore.Resources.LogicalMark.LEFTPSIS }.Contains(strlist[i - 1]))
                         {
-                            logicalformula += "not";
+                            logicalformula += " not";
                         }
                         else if (i > 0)
                         {

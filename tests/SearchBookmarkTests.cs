@@ -68,6 +68,12 @@ namespace Hibitore.Tests
                     Assert.Single(a.Messages);
                     Assert.Equal(DialogResult.OK, f.DialogResult);
                     Assert.Equal(new List<string> { LogicalMark.LEFTPSIS, "USDJPY", LogicalMark.OR, "EURUSD", LogicalMark.RIGHTPSIS, LogicalMark.NOT, "順張り" }, f.equationstrlist);
+                    // OR の後の NOT も正しい式として通る
+                    Click(f, "clearbutton"); Tag(f, "USDJPY"); Click(f, "Orbutton"); Click(f, "Notbutton"); Tag(f, "EURUSD");
+                    f.DialogResult = DialogResult.None;
+                    Click(f, "conditionOK");
+                    Assert.Single(a.Messages);
+                    Assert.Equal(DialogResult.OK, f.DialogResult);
                 }
             });
         }

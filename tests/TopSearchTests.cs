@@ -238,6 +238,8 @@ namespace Hibitore.Tests
                     Assert.Equal(new[] { "B", "C" }, TagSearch(f, NOT, "A"));
                     Assert.Equal(new[] { "A", "AC" }, TagSearch(f, "A", NOT, "B"));
                     Assert.Equal(new[] { "AC" }, TagSearch(f, L, "A", OR, "B", R, AND, "C"));
+                    // OR の後の NOT はそのまま否定になる
+                    Assert.Equal(new[] { "B", "C", "AC" }, TagSearch(f, "C", OR, NOT, "A"));
                     Assert.Equal(new[] { "AB", "A", "AC" }, TagSearch(f, "A", OR, L, "B", AND, "C", R));
                     Assert.Empty(a.Messages);
                     Assert.Equal(new[] { "AB", "A", "AC" }, TagSearch(f, "A", AND));
