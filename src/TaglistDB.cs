@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using System.Xml;
 
 namespace Hibitore
 {
@@ -51,7 +52,7 @@ namespace Hibitore
             // Every child of taglist needs an id attribute, or this throws NullReferenceException.
             var htmltop = doc.Element("taglist").Elements().Where(s => s.Attribute("id").Value == id.ToString());
             // With no group of this id, FirstOrDefault is null and reading Name throws.
-            string title = htmltop.FirstOrDefault().Name.ToString();
+            string title = XmlConvert.DecodeName(htmltop.FirstOrDefault().Name.ToString());
             return title;
         }
         public List<string> getlist(int id)
@@ -72,13 +73,14 @@ namespace Hibitore
         public void newXML(int id, string categoryname, List<string> elementlist)
         {
             XDocument doc = XDocument.Load(fpath);
-            // categoryname becomes an XML element name, so text like one with spaces throws
-            // XmlException.
-            var category = new XElement(categoryname ,new XAttribute("id", id.ToString()));
+            // categoryname becomes an XML element name. Characters not allowed there, such as a
+            // space or a leading digit, are escaped, and getlisttitle decodes them again.
+            var category = new XElement(XmlConvert.EncodeLocalName(categoryname) ,new XAttribute("id", id.ToString()));
+            int index = 0;
             foreach(string e in elementlist)
             {
                 var element = new XElement("tag",
-                    new XAttribute("id", elementlist.IndexOf(e)),
+                    new XAttribute("id", index++),
                     e);
                 category.Add(element);
             }

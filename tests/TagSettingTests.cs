@@ -112,6 +112,14 @@ namespace Hibitore.Tests
                 Assert.Contains(a.Messages, s => s.StartsWith("すでに同名のグループ"));
                 Assert.Equal("為替", Group(0).Name.LocalName);
                 Assert.Equal("group1", Group(1).Name.LocalName);
+
+                // 空白を含む名前や数字で始まる名前もグループ名にできる
+                int shown = a.Messages.Count;
+                a.Dialogs = Input("2 手法");
+                DoubleClick(f.panelarrow[2].tagcategory);
+                Assert.Equal(shown, a.Messages.Count);
+                Assert.Equal("2 手法", f.panelarrow[2].tagcategory.Text);
+                Assert.Equal("2 手法", new taglistDB().getlisttitle(2));
             });
         }
 
