@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -70,6 +71,17 @@ namespace Hibitore
                 new List<string>()
             };
 
+            // The check box is set before the presets load, so a failed load cannot make the
+            // save button store false over the saved setting.
+            if (Settings.Default.startBookmarkSearch)
+            {
+                this.startBookmarkSearchCheck.Checked = true;
+            }
+            else
+            {
+                this.startBookmarkSearchCheck.Checked = false;
+            }
+
             // Any failure while loading shows the system error, but the dialog still opens.
             try
             {
@@ -81,15 +93,6 @@ namespace Hibitore
                 // something to load on first use.
                 newxdoc();
                 fromXML();
-
-                if (Settings.Default.startBookmarkSearch)
-                {
-                    this.startBookmarkSearchCheck.Checked = true;
-                }
-                else
-                {
-                    this.startBookmarkSearchCheck.Checked = false;
-                }
             }
             catch
             {
@@ -344,12 +347,12 @@ namespace Hibitore
                     datePeriod = bookmark.Element("datePeriod").Value,
                     dateFrom = DateTime.Parse(bookmark.Element("dateFrom").Value),
                     dateTo = DateTime.Parse(bookmark.Element("dateTo").Value),
-                    pipsFrom = double.Parse(bookmark.Element("pipsFrom").Value),
-                    pipsTo = double.Parse(bookmark.Element("pipsTo").Value),
-                    lotFrom = double.Parse(bookmark.Element("lotFrom").Value),
-                    lotTo = double.Parse(bookmark.Element("lotTo").Value),
-                    profitFrom = double.Parse(bookmark.Element("profitFrom").Value),
-                    profitTo = double.Parse(bookmark.Element("profitTo").Value),
+                    pipsFrom = double.Parse(bookmark.Element("pipsFrom").Value, CultureInfo.InvariantCulture),
+                    pipsTo = double.Parse(bookmark.Element("pipsTo").Value, CultureInfo.InvariantCulture),
+                    lotFrom = double.Parse(bookmark.Element("lotFrom").Value, CultureInfo.InvariantCulture),
+                    lotTo = double.Parse(bookmark.Element("lotTo").Value, CultureInfo.InvariantCulture),
+                    profitFrom = double.Parse(bookmark.Element("profitFrom").Value, CultureInfo.InvariantCulture),
+                    profitTo = double.Parse(bookmark.Element("profitTo").Value, CultureInfo.InvariantCulture),
                     tageqList = bookmark.Element("tageqList").Elements().Select(s => s.Value).ToList()
                 };
 
