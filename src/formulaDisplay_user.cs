@@ -111,6 +111,9 @@ namespace Hibitore
                 foreach (Label lbl in lbllist)
                 {
                     this.Controls.Remove(lbl);
+                    // Each label has its own font from stringlabel, so both are disposed.
+                    lbl.Font.Dispose();
+                    lbl.Dispose();
                 }
                 lbllist.Clear();
                 // lbllist is empty at this point, so the cursor goes to index 0 at x = -1.

@@ -319,6 +319,6 @@ namespace Hibitore
         /// </summary>
         private int panelh => (ClientSize.Height - nopanelheight) / 2;
 
-        private int panelw => (Width - nopanelwidth) / 4;
+        private int panelw => (ClientSize.Width - nopanelwidth) / 4;
     }
 }

@@ -199,44 +199,46 @@ namespace Hibitore
         {
             try
             {
-                inputdialog inp = new inputdialog("タグの変更(最大15文字)", lblobj.Text);
-
-                // This limit matches the 15-character maximum shown in the dialog title.
-                inp.inputtext.MaxLength = 15;
-
-                if (inp.ShowDialog() == DialogResult.OK)
+                using (inputdialog inp = new inputdialog("タグの変更(最大15文字)", lblobj.Text))
                 {
-                    // Checking for duplicates against all tags keeps names unique across every
-                    // panel; the lookup is case-sensitive.
-                    if (string.IsNullOrEmpty(inp.drex))
-                    {
-                        MessageBox.Show("タグ名は空文字では登録できません。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
-                    }
-                    else if (ttp.tts.alltags.Contains(inp.drex))
+                    // This limit matches the 15-character maximum shown in the dialog title.
+                    inp.inputtext.MaxLength = 15;
+
+                    if (inp.ShowDialog() == DialogResult.OK)
                     {
-                        MessageBox.Show("すでに同名のタグが存在します。同名のタグは複数登録することはできません。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    }
-                    else
-                    {
-                        string conf;
-                        conf = "すべてのトレード情報のタグ「" + lblobj.Text + "」が「" + inp.drex + "」に変更になります。\r\n";
-                        DialogResult result = MessageBox.Show(conf, Resources.caption.msg, MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
-                        if (result == DialogResult.OK)
+                        // Checking for duplicates against all tags keeps names unique across every
+                        // panel; the lookup is case-sensitive.
+                        if (string.IsNullOrEmpty(inp.drex))
                         {
-                            // Trades are renamed while lblobj.Text still holds the old name, so
-                            // this must run before the label text changes.
-                            tlist.changekeyword(lblobj.Text, inp.drex);
-                            lblobj.Text = inp.drex;
-                            // The name tracks the text so the label can still be looked up by the
-                            // tag's current name.
-                            lblobj.Name = inp.drex;
+                            MessageBox.Show("タグ名は空文字では登録できません。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
-                            // The lists are saved after the label changes, so the written lists
-                            // can include the new name.
-                            for (int i = 0; i <= 8; i++)
+                        }
+                        else if (ttp.tts.alltags.Contains(inp.drex))
+                        {
+                            MessageBox.Show("すでに同名のタグが存在します。同名のタグは複数登録することはできません。", Resources.caption.exclam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        }
+                        else
+                        {
+                            string conf;
+                            conf = "すべてのトレード情報のタグ「" + lblobj.Text + "」が「" + inp.drex + "」に変更になります。\r\n";
+                            DialogResult result = MessageBox.Show(conf, Resources.caption.msg, MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+                            if (result == DialogResult.OK)
                             {
-                                dlist.newXML(i, ttp.tts.panelarrow[i].tagcategory.Text, ttp.tts.panelarrow[i].taglist);
+                                // Trades are renamed while lblobj.Text still holds the old name, so
+                                // this must run before the label text changes.
+                                tlist.changekeyword(lblobj.Text, inp.drex);
+                                lblobj.Text = inp.drex;
+                                // The name tracks the text so the label can still be looked up by the
+                                // tag's current name.
+                                lblobj.Name = inp.drex;
+
+                                // The lists are saved after the label changes, so the written lists
+                                // can include the new name.
+                                for (int i = 0; i <= 8; i++)
+                                {
+                                    dlist.newXML(i, ttp.tts.panelarrow[i].tagcategory.Text, ttp.tts.panelarrow[i].taglist);
+                                }
                             }
                         }
                     }

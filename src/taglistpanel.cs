@@ -70,7 +70,7 @@ namespace Hibitore
 
         /// <summary>
         /// Labels are removed from Controls and from the list together, so lbllist stays in step
-        /// with what is shown.
+        /// with what is shown, and are then disposed.
         /// </summary>
         public void clearlabel()
         {
@@ -79,6 +79,9 @@ namespace Hibitore
                 while (lbllist.Count() != 0)
                 {
                     this.Controls.Remove(lbllist[0]);
+                    // Each label has its own font from addlabel, so both are disposed.
+                    lbllist[0].Font.Dispose();
+                    lbllist[0].Dispose();
                     lbllist.RemoveAt(0);
                 }
             }

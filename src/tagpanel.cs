@@ -146,8 +146,12 @@ namespace Hibitore
             {
                 float newFontSize = (float)(i * 0.1);
                 Font newFont = new Font("HGSｺﾞｼｯｸE", newFontSize);
+                Font oldFont = this.tagcategory.Font;
 
                 this.tagcategory.Font = newFont;
+                // tagcategory owns every font it is given (InitializeComponent or this loop), so
+                // the replaced one is disposed.
+                oldFont.Dispose();
 
                 if (tagcategory.Location.X + tagcategory.Size.Width + (int)(5 * DpiScale) < newtagbtn.Location.X)
                 {
@@ -365,6 +369,7 @@ namespace Hibitore
                 Label bl = borderlist[0];
                 splitContainer1.Panel2.Controls.Remove(bl);
                 borderlist.Remove(bl);
+                bl.Dispose();
             }
             int i = 0;
             // Child Location in an AutoScroll panel is relative to the visible area, so scrolling
