@@ -23,6 +23,8 @@ namespace Hibitore
                     Application.SetCompatibleTextRenderingDefault(false);
                     Application.Run(new Top_search());
                 } catch {
+                    // 捕まらなかった例外は、知らせてから終了する
+                    MessageBox.Show(Resources.Message.systemerror, Resources.caption.err, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 } finally {
                     // Only the copy that created the mutex releases it; a second copy just closes
                     // its handle and exits.

@@ -80,6 +80,9 @@ namespace Hibitore
 
             //外部アプリケーションで画像を開く
             ps.EnableRaisingEvents = true;
+            // The same Process is reused on every call, so the handler is taken off first to
+            // keep it attached once.
+            ps.Exited -= new EventHandler(imgClose);
             ps.Exited += new EventHandler(imgClose);
             ps.StartInfo.FileName = Properties.Settings.Default.imgViewPath;
             ps.StartInfo.Arguments = "\"" + pathopen + "\"";

@@ -96,17 +96,19 @@ namespace Hibitore
 
         /// <summary>
         /// Dispose the shown image and delete the old file before saving, so the path is free;
-        /// clearing ImageLocation first makes the same path load again. Errors here are ignored.
+        /// clearing ImageLocation first makes the same path load again. An error shows the system
+        /// error message.
         /// </summary>
         private void Addimgclip_Click(object sender, EventArgs e)
         {
             try
             {
-                if (Clipboard.GetImage() != null)
+                Image clip = Clipboard.GetImage();
+                if (clip != null)
                 {
                     if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
                     File.Delete(tmppath);
-                    Clipboard.GetImage().Save(tmppath);
+                    using (clip) clip.Save(tmppath);
                     pictureBox1.ImageLocation = null;
                     pictureBox1.ImageLocation = tmppath;
                     if (create)
@@ -123,7 +125,8 @@ namespace Hibitore
                 }
             }
             catch
-            {                
+            {
+                MessageBox.Show(Resources.Message.systemerror);
             }
         }
 
@@ -135,42 +138,44 @@ namespace Hibitore
 
             try
             {
-                OpenFileDialog dlg = new OpenFileDialog();
-
-                //ダイアログのタイトルを指定する
-                dlg.Title = "ファイルを開く";
-
-                //ダイアログの初期ディレクトリを指定する
-                dlg.InitialDirectory = @"C:\";
-                dlg.FileName = "hoge.jpg";
-                dlg.Filter = "イメージファイル(*.jpg;*.png;*.bmp)|*.jpg;*.png;*.bmp";
-                //フィルタのインデックスをセットする
-                dlg.FilterIndex = 1;
-                DialogResult result = dlg.ShowDialog();
-
-                //結果がOKなら
-                if (result == DialogResult.OK)
+                using (OpenFileDialog dlg = new OpenFileDialog())
                 {
-                    string path = dlg.FileName;
-                    if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
-                    File.Delete(tmppath);
-                    File.Copy(path, tmppath);
-                    pictureBox1.ImageLocation = null;
-                    pictureBox1.ImageLocation = tmppath;
-                    if (create)
+
+                    //ダイアログのタイトルを指定する
+                    dlg.Title = "ファイルを開く";
+
+                    //ダイアログの初期ディレクトリを指定する
+                    dlg.InitialDirectory = @"C:\";
+                    dlg.FileName = "hoge.jpg";
+                    dlg.Filter = "イメージファイル(*.jpg;*.png;*.bmp)|*.jpg;*.png;*.bmp";
+                    //フィルタのインデックスをセットする
+                    dlg.FilterIndex = 1;
+                    DialogResult result = dlg.ShowDialog();
+
+                    //結果がOKなら
+                    if (result == DialogResult.OK)
                     {
-                        if (!ff2.tmplist.Contains(pathname)) ff2.tmplist.Add(pathname);
-                        ff2.saveflg = true;//<-保存してない状態
+                        string path = dlg.FileName;
+                        if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
+                        File.Delete(tmppath);
+                        File.Copy(path, tmppath);
+                        pictureBox1.ImageLocation = null;
+                        pictureBox1.ImageLocation = tmppath;
+                        if (create)
+                        {
+                            if (!ff2.tmplist.Contains(pathname)) ff2.tmplist.Add(pathname);
+                            ff2.saveflg = true;//<-保存してない状態
+                        }
+                        else
+                        {
+                            if (!fff2.tmplist.Contains(pathname)) fff2.tmplist.Add(pathname);
+                            fff2.saveflg = true;//<-保存してない状態
+                        }
                     }
-                    else
+                    else if (result == DialogResult.Cancel)
                     {
-                        if (!fff2.tmplist.Contains(pathname)) fff2.tmplist.Add(pathname);
-                        fff2.saveflg = true;//<-保存してない状態
+                        return;
                     }
-                }
-                else if (result == DialogResult.Cancel)
-                {
-                    return;
                 }
             }
             catch
@@ -181,7 +186,7 @@ namespace Hibitore
 
         /// <summary>
         /// Removes this panel, then gives the remaining panels that have a file ids that follow
-        /// their list position, and rebuilds tmplist from them.
+        /// their list position, rebuilds tmplist from them, and disposes this panel.
         /// </summary>
         private void Delimg_Click(object sender, EventArgs e)
         {
@@ -244,6 +249,8 @@ namespace Hibitore
                     fff2.panelsort();
                     fff2.saveflg = true;//<-保存してない状態
                 }
+                // 外したこのパネルは使われないので破棄する
+                Dispose();
             }
             catch
             {

@@ -147,6 +147,8 @@ namespace Hibitore
             }
             catch
             {
+                // A failed conversion is reported to the caller; no divide file is written.
+                throw;
             }
         }
 
