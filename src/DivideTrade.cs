@@ -240,12 +240,12 @@ namespace Hibitore {
         /// Only lot boxes are checked. A lone "-" does not parse, so it never counts as negative.
         /// </summary>
         public Boolean isMinusVal() {
-            Boolean ironyFlg = false;
+            Boolean minusFlg = false;
             foreach (TextBox txt in lotList) {
                 double buff = 0;
-                if (double.TryParse(txt.Text, out buff) && buff < 0) ironyFlg = true;
+                if (double.TryParse(txt.Text, out buff) && buff < 0) minusFlg = true;
             }
-            return ironyFlg;
+            return minusFlg;
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace Hibitore {
         private double inputStrToDouble(string inputStr) {
             double t = 0;
             double.TryParse(inputStr, out t);
-            return (t);
+            return t;
         }
 
         /// <summary>
@@ -320,22 +320,22 @@ namespace Hibitore {
         }
 
         /// <summary>
-        /// isNoVal turns true once any row gives something other than the NO_VALUE mark. With no
+        /// hasVal turns true once any row gives something other than the NO_VALUE mark. With no
         /// such row the mark itself is returned, not 0, so an empty split stays apart from a zero
         /// total. Rows converting to 10, NO_VALUE, NO_VALUE and 5 give 15.
         /// </summary>
         public double pipsSummary {
             get {
                 double pips = 0;
-                Boolean isNoVal = false;
+                Boolean hasVal = false;
                 foreach (TextBox txt in pipsList) {
                     double checkVal = StrDoubleFunc.StrToPips(txt.Text, true);
                     if (checkVal != double.Parse(LogicalMark.NO_VALUE)) {
                         pips += checkVal;
-                        isNoVal = true;
+                        hasVal = true;
                     }
                 }
-                if (!isNoVal) {
+                if (!hasVal) {
                     return double.Parse(LogicalMark.NO_VALUE);
                 } else {
                     return pips;
@@ -346,15 +346,15 @@ namespace Hibitore {
         public double lotSummary {
             get {
                 double lot = 0;
-                Boolean isNoVal = false;
+                Boolean hasVal = false;
                 foreach (TextBox txt in lotList) {
                     double checkVal = StrDoubleFunc.StrToLot(txt.Text, true);
                     if (checkVal != double.Parse(LogicalMark.NO_VALUE)) {
                         lot += checkVal;
-                        isNoVal = true;
+                        hasVal = true;
                     }
                 }
-                if (!isNoVal) {
+                if (!hasVal) {
                     return double.Parse(LogicalMark.NO_VALUE);
                 } else {
                     return lot;
@@ -365,15 +365,15 @@ namespace Hibitore {
         public double profitSummary {
             get {
                 double profit = 0;
-                Boolean isNoVal = false;
+                Boolean hasVal = false;
                 foreach (TextBox txt in profitList) {
                     double checkVal = StrDoubleFunc.StrToPips(txt.Text, true);
                     if (checkVal != double.Parse(LogicalMark.NO_VALUE)) {
                         profit += checkVal;
-                        isNoVal = true;
+                        hasVal = true;
                     }
                 }
-                if (!isNoVal) {
+                if (!hasVal) {
                     return double.Parse(LogicalMark.NO_VALUE);
                 } else {
                     return profit;
@@ -403,10 +403,9 @@ namespace Hibitore {
             // At DpiScale 1.0, controlHeight is 35 and divideYSpace is 8 (35 / 4 truncated). The
             // rows sit at Y 8, 43, 78 and 113, the labels 3 px lower, and Height becomes 143. At
             // 1.5, controlHeight is 52 and the rows start at 13.
-            int controlHeight = (int)((35) * DpiScale);
-            // This local shadows the dateX property. It is the left margin of the row labels, not
-            // a column position.
-            int dateX = (int)((10) * DpiScale);
+            int controlHeight = (int)(35 * DpiScale);
+            // The left margin of the row labels.
+            int labelX = (int)(10 * DpiScale);
             int thisX_Ad = (int)(1 * DpiScale);
             int offset = (int)(3 * DpiScale);
             int divideYSpace = controlHeight / 4;
@@ -421,10 +420,10 @@ namespace Hibitore {
             X_lot = X_lot - thisX + thisX_Ad;
             X_profit = X_profit - thisX + thisX_Ad;
 
-            this.divide1_txt.Location = new Point(dateX, divideYSpace + offset);
-            this.divide2_txt.Location = new Point(dateX, divideY1 + offset);
-            this.divide3_txt.Location = new Point(dateX, divideY2 + offset);
-            this.divide4_txt.Location = new Point(dateX, divideY3 + offset);
+            this.divide1_txt.Location = new Point(labelX, divideYSpace + offset);
+            this.divide2_txt.Location = new Point(labelX, divideY1 + offset);
+            this.divide3_txt.Location = new Point(labelX, divideY2 + offset);
+            this.divide4_txt.Location = new Point(labelX, divideY3 + offset);
 
             this.datetime_input1.Location = new Point(X_date - this.datetime_input1.Width / 2, divideYSpace);
             this.datetime_input2.Location = new Point(X_date - this.datetime_input2.Width / 2, divideY1);

@@ -81,7 +81,7 @@ namespace Hibitore
             int size = (int)(35 * DpiScale);
 
             // 開始行
-            int startY = (int)(10 * DpiScale);
+            int startX = (int)(10 * DpiScale);
 
             // 4行の必要な情報を計算
             int Y1 = size / 3;
@@ -102,10 +102,10 @@ namespace Hibitore
             int margin_lot_lbl = (int)(1 * DpiScale);
 
             // ------- LOC Y ------------
-            divide1_txt.Location = new Point(startY, Y1);
-            divide2_txt.Location = new Point(startY, Y2);
-            divide3_txt.Location = new Point(startY, Y3);
-            divide4_txt.Location = new Point(startY, Y4);
+            divide1_txt.Location = new Point(startX, Y1);
+            divide2_txt.Location = new Point(startX, Y2);
+            divide3_txt.Location = new Point(startX, Y3);
+            divide4_txt.Location = new Point(startX, Y4);
 
             // ---------- LOC X -----------
             // 日付

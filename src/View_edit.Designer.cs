@@ -436,7 +436,7 @@ namespace Hibitore
             this.Name = "View_edit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "トレードの新規作成";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form2_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.View_edit_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

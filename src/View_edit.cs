@@ -783,7 +783,7 @@ namespace Hibitore
         /// <summary>
         /// 閉じる時の処理(未保存の変更があれば保存を確認)
         /// </summary>
-        protected void Form2_FormClosing(object sender, FormClosingEventArgs e)
+        protected void View_edit_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

@@ -63,7 +63,7 @@ namespace Hibitore
             continueBtn.Click -= new System.EventHandler(base.continueBtn_Click);
             // The base closing handler is removed so closing does not prompt and save twice;
             // View_edit_divide_FormClosing takes its place.
-            this.FormClosing -= new System.Windows.Forms.FormClosingEventHandler(this.Form2_FormClosing);
+            this.FormClosing -= new System.Windows.Forms.FormClosingEventHandler(this.View_edit_FormClosing);
 
             // Must run after the removals above: it attaches this class's own click and
             // FormClosing handlers to the same controls, so each click runs only the divided-trade
@@ -210,22 +210,22 @@ namespace Hibitore
                 }
 
      
-                DateTime date2;
+                DateTime date;
                 // A hyphen date means no date and is stored as DateTime.MinValue.
                 if (date_txt.Text == hyphen)
                 {
-                    date2 = DateTime.MinValue;
+                    date = DateTime.MinValue;
                 }
                 else
                 {
-                    date2 = DateTime.Parse(date_txt.Text);
+                    date = DateTime.Parse(date_txt.Text);
                 }
-                double checkstrnum = StrDoubleFunc.StrToPips(pips_txt.Text,false);
-                double checkstrnum2 = StrDoubleFunc.StrToLot(lot_txt.Text,false);
-                double checkstrnum3 = StrDoubleFunc.StrToProfit(profit_txt.Text,false);
+                double pips = StrDoubleFunc.StrToPips(pips_txt.Text,false);
+                double lot = StrDoubleFunc.StrToLot(lot_txt.Text,false);
+                double profit = StrDoubleFunc.StrToProfit(profit_txt.Text,false);
                 // The saved totals are read back from the labels that summary_exe just filled, so
                 // what is stored equals what is shown.
-                tlist_class.addtradelist(date2, checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text,taglist, divideTrade1.divTInfoArray());
+                tlist_class.addtradelist(date, pips, lot, profit, comment_input.Text,taglist, divideTrade1.divTInfoArray());
                 divideTrade1.Visible = false;
                 divideTrade_text1.Visible = true;
                 //追加ボタン押下後は、集計ボタンを隠す
@@ -309,20 +309,20 @@ namespace Hibitore
                 }
 
                
-                DateTime date2;
+                DateTime date;
                 if (date_txt.Text == hyphen)
                 {
-                    date2 = DateTime.MinValue;
+                    date = DateTime.MinValue;
                 }
                 else
                 {
-                    date2 = DateTime.Parse(date_txt.Text);
+                    date = DateTime.Parse(date_txt.Text);
                 }
-                double checkstrnum = StrDoubleFunc.StrToPips(pips_txt.Text,false);
-                double checkstrnum2 = StrDoubleFunc.StrToLot(lot_txt.Text,false);
-                double checkstrnum3 = StrDoubleFunc.StrToProfit(profit_txt.Text,false);
+                double pips = StrDoubleFunc.StrToPips(pips_txt.Text,false);
+                double lot = StrDoubleFunc.StrToLot(lot_txt.Text,false);
+                double profit = StrDoubleFunc.StrToProfit(profit_txt.Text,false);
                 // Overwrites the trade stored under id.
-                tlist_class.updtrade(id, date2,checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text, taglist, divideTrade1.divTInfoArray());
+                tlist_class.updtrade(id, date,pips, lot, profit, comment_input.Text, taglist, divideTrade1.divTInfoArray());
 
                 controltowatch(true);
                 summary_btn.Visible = false;
@@ -770,20 +770,20 @@ namespace Hibitore
                                     return;
                                 }
 
-                                double checkstrnum = StrDoubleFunc.StrToPips(pips_txt.Text,false);
-                                double checkstrnum2 = StrDoubleFunc.StrToLot(lot_txt.Text,false);
-                                double checkstrnum3 = StrDoubleFunc.StrToProfit(profit_txt.Text,false);
+                                double pips = StrDoubleFunc.StrToPips(pips_txt.Text,false);
+                                double lot = StrDoubleFunc.StrToLot(lot_txt.Text,false);
+                                double profit = StrDoubleFunc.StrToProfit(profit_txt.Text,false);
 
                                 List<divideTradeInformation> divList = divideTrade1.divTInfoArray();
 
                                 if (title.Text == "トレードの新規作成(分割)")
                                 {
-                                    tlist_class.addtradelist(DateTime.Parse(date_txt.Text), checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text, taglist, divList);
+                                    tlist_class.addtradelist(DateTime.Parse(date_txt.Text), pips, lot, profit, comment_input.Text, taglist, divList);
                                 }
                                 //トレードの編集の場合は上書き保存
                                 else if(title.Text == "トレード編集")
 	                            {
-                                    tlist_class.updtrade(id, DateTime.Parse(date_txt.Text), checkstrnum, checkstrnum2, checkstrnum3, comment_input.Text, taglist,divList);
+                                    tlist_class.updtrade(id, DateTime.Parse(date_txt.Text), pips, lot, profit, comment_input.Text, taglist,divList);
                                 }
                                 imgfilesave();
 
@@ -867,17 +867,17 @@ namespace Hibitore
                 string profitStr = profit_txt.Text;
 
                 //-の場合は値なしとして扱う
-                if (pipsStr == "-")
+                if (pipsStr == hyphen)
                 {
                     // "-" cannot be read by double.Parse, so an empty total is replaced by
                     // NO_VALUE first.
                     pipsStr = Resources.LogicalMark.NO_VALUE.ToString();
                 }
-                if (lotStr == "-")
+                if (lotStr == hyphen)
                 {
                     lotStr = Resources.LogicalMark.NO_VALUE.ToString();
                 }
-                if (profitStr == "-")
+                if (profitStr == hyphen)
                 {
                     profitStr = Resources.LogicalMark.NO_VALUE.ToString();
                 }
@@ -896,8 +896,7 @@ namespace Hibitore
                 trade.divideFlg = true;
                 trade.divTradeList = divideTrade1.divTInfoArray();
 
-                createPdf pdf = new createPdf();
-                pdf.print(trade);
+                new createPdf().print(trade);
             }
             catch (Exception)    //想定外のエラー
             {
