@@ -18,8 +18,7 @@ namespace Hibitore
         {
             // A hyphen or empty string gets no special handling here, unlike the numeric parsers.
             // Parse throws FormatException on such input.
-            DateTime date = DateTime.Parse(dateStr);
-            return date;
+            return DateTime.Parse(dateStr);
         }
         #endregion
         //----------- ハイフン対応 ------------
@@ -119,7 +118,7 @@ namespace Hibitore
             if (pips == double.Parse(LogicalMark.NO_VALUE))
             {
                 // Only an exact match with the parsed NO_VALUE marker counts as missing.
-                return "-";
+                return hyphen;
             }
             // Uses the current culture, so the text parses back with StrToPips under the same
             // culture.
@@ -136,7 +135,7 @@ namespace Hibitore
             //無効値の場合はハイフンを返却する
             if (lot == double.Parse(LogicalMark.NO_VALUE))
             {
-                return "-";
+                return hyphen;
             }
             return lot.ToString();
         }
@@ -151,7 +150,7 @@ namespace Hibitore
             //無効値の場合はハイフンを返却する
             if (profit == double.Parse(LogicalMark.NO_VALUE))
             {
-                return "-";
+                return hyphen;
             }
             return profit.ToString();
         }

@@ -12,9 +12,8 @@ namespace Hibitore
         {
             get
             {
-                string datapath = Properties.Settings.Default.datapath;
                 // The file lives under the datapath setting.
-                return datapath + "/taglists.xml";
+                return Properties.Settings.Default.datapath + "/taglists.xml";
             }
         }
         // taglist xmlファイルが存在しなければ初回版を書き込む
@@ -50,20 +49,19 @@ namespace Hibitore
         {
             XDocument doc = XDocument.Load(fpath);
             // Every child of taglist needs an id attribute, or this throws NullReferenceException.
-            var htmltop = doc.Element("taglist").Elements().Where(s => s.Attribute("id").Value == id.ToString());
+            var groups = doc.Element("taglist").Elements().Where(s => s.Attribute("id").Value == id.ToString());
             // With no group of this id, FirstOrDefault is null and reading Name throws.
-            string title = XmlConvert.DecodeName(htmltop.FirstOrDefault().Name.ToString());
-            return title;
+            return XmlConvert.DecodeName(groups.FirstOrDefault().Name.ToString());
         }
         public List<string> getlist(int id)
         {
             XDocument doc = XDocument.Load(fpath);
             var contents = new List<string>();
-            var htmltop = doc.Element("taglist").Elements().Where(s => s.Attribute("id").Value == id.ToString());
-            htmltop = htmltop.Elements();
-            foreach(var ht in htmltop)
+            var elements = doc.Element("taglist").Elements().Where(s => s.Attribute("id").Value == id.ToString());
+            elements = elements.Elements();
+            foreach(var tag in elements)
             {
-                contents.Add(ht.Value);
+                contents.Add(tag.Value);
             }
             // Saves the document unchanged, rewriting the file on each read.
             doc.Save(fpath);

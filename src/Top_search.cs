@@ -322,7 +322,7 @@ namespace Hibitore
             }
             try
             {
-                int id = new tradelist().maxcount();
+                int id = new tradelist().nextid();
                 (divide ? new View_edit_divide(id, this) : new View_edit(id, this)).Show();
             }
             catch

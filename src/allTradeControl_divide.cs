@@ -289,8 +289,7 @@ namespace Hibitore
                                 updateInfo.profit = StrDoubleFunc.StrToProfit(profit_txt.Text, false);
 
                                 //読み込み時は"\n"が"\r\n"に置き換わっているので、UPD文で登録するときに"\n"に戻してやる。
-                                var comment_string = comment_input.Text.Replace("\r\n", "\n");
-                                updateInfo.comment = comment_string;
+                                updateInfo.comment = comment_input.Text.Replace("\r\n", "\n");
 
                                 updateInfo.taglist = taglist;
                                 updateInfo.id = id_base;
@@ -525,8 +524,7 @@ namespace Hibitore
 
                 /*----------------ここからはインスタンスを作って修正用の初期値を作っておく-----------*/
 
-                string changetext = comment_txt.Text.Replace("\n", "\r\n");
-                comment_input.Text = changetext;
+                comment_input.Text = comment_txt.Text.Replace("\n", "\r\n");
 
                 // Loads the input rows from the view lists, which Goto_control or divideToText
                 // filled.
@@ -546,7 +544,7 @@ namespace Hibitore
                 taglist_ini = new List<string>(taglist);
 
                 imglist_ini = new List<string>(imglist);
-                tmplist = imglist.Select(x => x.Replace(imgpath + "/", "")).ToList<string>(); ;
+                tmplist = imglist.Select(x => x.Replace(imgpath + "/", "")).ToList<string>();
 
                 imgalldelete();
 
@@ -631,8 +629,7 @@ namespace Hibitore
                 tradeInfo.profit = StrDoubleFunc.StrToProfit(profit_txt.Text, false);
 
                 //読み込み時は"\n"が"\r\n"に置き換わっているので、UPD文で登録するときに"\n"に戻してやる。
-                var comment_string = comment_input.Text.Replace("\r\n", "\n");
-                tradeInfo.comment = comment_string;
+                tradeInfo.comment = comment_input.Text.Replace("\r\n", "\n");
 
                 tradeInfo.taglist = taglist;
                 tradeInfo.id = id_base;

@@ -180,8 +180,7 @@ namespace Hibitore
         {
             // formClosing returning true on the visible panel cancels the close, so the window
             // stays open.
-            bool flg = this.currentControl.formClosing();
-            if (flg) e.Cancel = true;
+            if (this.currentControl.formClosing()) e.Cancel = true;
         }
 
         bool controlPress = false;

@@ -89,7 +89,7 @@ namespace Hibitore
         /// null, Convert.ToInt32 returns 0, and the first id is 1. If the last trade is deleted,
         /// its id is handed out again.
         /// </summary>
-        public int maxcount()
+        public int nextid()
         {
 
             XDocument xdoc = XDocument.Load(fpath_divide);
@@ -98,8 +98,7 @@ namespace Hibitore
                 .Element("id")?
                 .Value;
             // A non-numeric id in the last trade makes this throw FormatException.
-            var row = Convert.ToInt32(strmax) + 1;
-            return row;
+            return Convert.ToInt32(strmax) + 1;
         }
         /// <summary>
         /// 分離トレードフラグをfalse（通常トレード）で初期化
@@ -121,7 +120,7 @@ namespace Hibitore
                         var tmpele = query.ElementAt(i);
                         var tagele = tmpele.Element("taglist");
                         XElement xmlele = new XElement("trade",
-                    new XElement("id", tmpele.Element("id").Value.ToString()
+                    new XElement("id", tmpele.Element("id").Value
                                         ),
                     new XElement("date" , tmpele.Element("date").Value
                                         ),
@@ -173,7 +172,7 @@ namespace Hibitore
                         var tmpele = query.ElementAt(i);
                         var tagele = tmpele.Element("taglist");
                         XElement xmlele = new XElement("trade",
-                    new XElement("id", tmpele.Element("id").Value.ToString()
+                    new XElement("id", tmpele.Element("id").Value
                                         ),
                     new XElement("date" , tmpele.Element("date").Value
                                         ),
@@ -219,7 +218,7 @@ namespace Hibitore
                 }
 
                 //トレードの作成
-                var id = maxcount();
+                var id = nextid();
 
                 // Readers look up child elements by name, so their order here does not have to
                 // match the order the conversion writes.
@@ -315,7 +314,7 @@ namespace Hibitore
 
 
                 //トレードの作成
-                var id = maxcount();
+                var id = nextid();
 
                 XElement xmlele = new XElement("trade",
                     new XElement("id", id.ToString()
@@ -522,7 +521,7 @@ namespace Hibitore
         /// Each tag becomes (1=1) if the trade carries it and (1=2) if not. AND, OR and the
         /// brackets map straight onto the expression operators.
         /// </summary>
-        public bool conditioncheck(XElement xx, List<string> strlist )
+        public bool conditioncheck(XElement trade, List<string> strlist )
         {
             try
             {
@@ -580,7 +579,7 @@ namespace Hibitore
                         // Tag matching is exact and case-sensitive against each tag element's
                         // text. A tag that equals one of the LogicalMark strings is read as an
                         // operator, never as a tag.
-                        if (xx.Element("taglist").Elements().Any(y => y.Value == wkstr))
+                        if (trade.Element("taglist").Elements().Any(y => y.Value == wkstr))
                         {
                             logicalformula += "(1=1)";
                         }
@@ -597,9 +596,7 @@ namespace Hibitore
                 // Compute returns object, so the cast assumes the built expression is boolean. A
                 // malformed token sequence, such as unbalanced brackets or two operators in a row,
                 // makes Compute throw, and the exception reaches the caller.
-                var ans = (bool) table.Compute(logicalformula, "");
-
-                return ans;
+                return (bool) table.Compute(logicalformula, "");
             
             }
             catch(Exception e)
@@ -837,7 +834,6 @@ namespace Hibitore
                 XDocument xdoc = XDocument.Load(fpath_divide);
                 var xlist = xdoc.Element("tradelist").Elements();
 
-                List<tradeinformation> list = new List<tradeinformation>();
                   var result = 
                     xlist.Where(x => DateTime.Parse(x.Element("date").Value).Date >= from
                         && DateTime.Parse(x.Element("date").Value).Date <= to
@@ -850,10 +846,7 @@ namespace Hibitore
                      )
                            .Where(y => profitcheck(profitfrom, profitto, double.Parse(y.Element("profit").Value)));
 
-                  var outputlist = maketlist(result);
-
-
-                return outputlist;
+                return maketlist(result);
             }
             catch (DirectoryNotFoundException e)
             {
@@ -876,12 +869,10 @@ namespace Hibitore
         public List<tradeinformation> searchtrade (DateTime from, DateTime to, double pipsfrom, double pipsto, double lotfrom, double lotto, double profitfrom, double profitto)
         {
         
-            List<tradeinformation> list = new List<tradeinformation>();
             try
             {
                 XDocument xdoc = XDocument.Load(fpath_divide);
                 var xlist = xdoc.Element("tradelist").Elements();
-               list = new List<tradeinformation>();
                 var result =
                   xlist.Where(x => DateTime.Parse(x.Element("date").Value).Date >= from
                       && DateTime.Parse(x.Element("date").Value).Date <= to
@@ -892,10 +883,7 @@ namespace Hibitore
                    )
                          .Where(y => profitcheck(profitfrom, profitto, double.Parse(y.Element("profit").Value)));
 
-                var outputlist = maketlist(result);
-
-
-                return outputlist;
+                return maketlist(result);
 
 
             }
@@ -922,17 +910,16 @@ namespace Hibitore
         public bool searchtradeDivide(DateTime from, DateTime to, double pipsfrom, double pipsto, double lotfrom, double lotto, double profitfrom, double profitto)
         {
             bool flag;
-            List<tradeinformation> list = new List<tradeinformation>();
             try
             {
                 XDocument xdoc = XDocument.Load(fpath_divide);
-                var divTradelist = xdoc.Element("tradelist").Elements();
+                var trades = xdoc.Element("tradelist").Elements();
 
-                foreach(var trade in divTradelist)
+                foreach(var trade in trades)
                 {
-                    var tradelist = trade.Element("divTradeList").Elements();
+                    var divTrades = trade.Element("divTradeList").Elements();
                 var result =
-                  tradelist.Where(x => DateTime.Parse(x.Element("date").Value).Date >= from
+                  divTrades.Where(x => DateTime.Parse(x.Element("date").Value).Date >= from
                       && DateTime.Parse(x.Element("date").Value).Date <= to
                    )
                   .Where(y => pipscheck(pipsfrom, pipsto, double.Parse(y.Element("pips").Value))
@@ -979,7 +966,7 @@ namespace Hibitore
                 var query = xdoc.Element("tradelist").Elements();
                 var targetele = query.Where(s => s.Element("id").Value == id.ToString()).FirstOrDefault();
 
-                var resultlist = new tradeinformation()
+                return new tradeinformation()
                 {
                    id = int.Parse(targetele.Element("id").Value),
                    tdate = DateTime.Parse(targetele.Element("date").Value),
@@ -989,8 +976,6 @@ namespace Hibitore
                    profit = double.Parse(targetele.Element("profit").Value),
                    taglist = targetele.Element("taglist").Elements().Select(s => s.Value).ToList()
                 };
-
-                return resultlist;
             }
             catch (DirectoryNotFoundException e)
             {
