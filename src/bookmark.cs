@@ -41,9 +41,7 @@ namespace Hibitore
             {
                 // The path is rebuilt from the datapath setting on every access, so a changed
                 // setting takes effect immediately.
-                string dataPath = Settings.Default.datapath;
-                string n = dataPath + "/bookmarklists.xml";
-                return n;
+                return Settings.Default.datapath + "/bookmarklists.xml";
             }
         }
 
@@ -51,9 +49,7 @@ namespace Hibitore
         {
             get
             {
-                string dataPath = Settings.Default.datapath;
-                string n = dataPath + "/taglists.xml";
-                return n;
+                return Settings.Default.datapath + "/taglists.xml";
             }
         }
 
@@ -198,65 +194,65 @@ namespace Hibitore
             string profitFrom = bInfo.profitFrom == noValue ? " " : bInfo.profitFrom.ToString();
             string profitTo = bInfo.profitTo == noValue ? " " : bInfo.profitTo.ToString();
 
-            string dateList;
+            string dateText;
             if (bInfo.datePeriod == engLastWeek)
             {
-                dateList = periodLastWeek;
+                dateText = periodLastWeek;
             }
             else if (bInfo.datePeriod == engThisWeek)
             {
-                dateList = periodThisWeek;
+                dateText = periodThisWeek;
             }
             else if (bInfo.datePeriod == engLastMonth)
             {
-                dateList = periodLastMonth;
+                dateText = periodLastMonth;
             }
             else if (bInfo.datePeriod == engThisMonth)
             {
-                dateList = periodThisMonth;
+                dateText = periodThisMonth;
             }
             else
             {
-                dateList = bInfo.dateFrom.ToString("yyyy年MM月dd日") + "～" + bInfo.dateTo.ToString("yyyy年MM月dd日");
+                dateText = bInfo.dateFrom.ToString("yyyy年MM月dd日") + "～" + bInfo.dateTo.ToString("yyyy年MM月dd日");
             }
 
-            string pipsList = pipsFrom + " ～ " + pipsTo;
-            string lotList = lotFrom + " ～ " + lotTo;
-            string profitList = profitFrom + " ～ " + profitTo;
+            string pipsText = pipsFrom + " ～ " + pipsTo;
+            string lotText = lotFrom + " ～ " + lotTo;
+            string profitText = profitFrom + " ～ " + profitTo;
 
-            this.dateList[idKey].Text = dateList;
-            this.pipsList[idKey].Text = pipsList;
-            this.lotList[idKey].Text = lotList;
-            this.profitList[idKey].Text = profitList;
+            this.dateList[idKey].Text = dateText;
+            this.pipsList[idKey].Text = pipsText;
+            this.lotList[idKey].Text = lotText;
+            this.profitList[idKey].Text = profitText;
             // The raw tag expression is kept here because the label shows operators as display
             // words and cannot be parsed back.
             this.tagListList[idKey] = bInfo.tageqList;
 
-            string tConditonList;
+            string tagConditionText;
             // An empty expression is shown as "-".
             if (bInfo.tageqList.Count > 0)
             {
-                tConditonList = "";
+                tagConditionText = "";
                 foreach (string tag in bInfo.tageqList)
                 {
-                    tConditonList = tConditonList + " " + this.tagStr(tag);
+                    tagConditionText = tagConditionText + " " + this.tagStr(tag);
                 }
             }
             else
             {
-                tConditonList = "-";
+                tagConditionText = "-";
             }
 
             //タグ式で指定しているタグが全て登録されているかどうかチェックする
-            if (!this.notIncludeDB(bInfo.tageqList))
+            if (!this.allTagsInDB(bInfo.tageqList))
             {
                 // A false result means some tag was not found. The preset's expression is then
                 // dropped, so later edits and saves start with no tags.
-                tConditonList = "無効な条件式。削除されたタグが含まれています。編集ボタンから修正してください。";
+                tagConditionText = "無効な条件式。削除されたタグが含まれています。編集ボタンから修正してください。";
                 this.tagListList[idKey] = new List<string>();
             }
 
-            this.tConditionList[idKey].Text = tConditonList;
+            this.tConditionList[idKey].Text = tagConditionText;
         }
 
         private string tagStr(string str)
@@ -282,14 +278,14 @@ namespace Hibitore
         /// お気に入りに使われているタグがタグ登録に存在しているかどうかをチェックする
         /// </summary>
         /// <param name="tlist">参照するお気に入りリストのタグ式</param>
-        private bool notIncludeDB(List<string> tlist)
+        private bool allTagsInDB(List<string> tlist)
         {
             // The tag file is loaded on every call. If it is missing this throws, and the caller's
             // catch shows the system error.
             var xdoc = XDocument.Load(this.fpath_tag);
             foreach (string tag in tlist)
             {
-                bool p = false;
+                bool found = false;
                 // Operator markers are not tags and are skipped, so an empty list or one with only
                 // operators returns true.
                 if (tag == LogicalMark.AND || tag == LogicalMark.OR || tag == LogicalMark.NOT || tag == LogicalMark.LEFTPSIS || tag == LogicalMark.RIGHTPSIS)
@@ -305,14 +301,14 @@ namespace Hibitore
                     taglist = taglist.Elements();
                     foreach (var item in taglist)
                     {
-                        if (tag == item.Value.ToString())
+                        if (tag == item.Value)
                         {
-                            p = true;
+                            found = true;
                         }
                     }
                 }
                 // One unknown tag makes the whole expression invalid.
-                if (!p)
+                if (!found)
                 {
                     return false;
                 }
@@ -327,12 +323,12 @@ namespace Hibitore
         {
             var xdoc = XDocument.Load(this.fpath);
 
-            var bmlsit = xdoc.Element("bookmarklist")
-                .Elements(); ;
+            var bmlist = xdoc.Element("bookmarklist")
+                .Elements();
 
             for (int id = 1; id <= 4; id++)
             {
-                var bmlsit2 = from seq in bmlsit
+                var matches = from seq in bmlist
                               where seq.Attribute("id").Value == id.ToString()
                               select seq;
 
@@ -340,7 +336,7 @@ namespace Hibitore
                 // Presets are found by the id attribute, not by element name. A missing preset or
                 // child element throws here or just below. The constructor's catch reports it, and
                 // the remaining presets keep their "-" defaults.
-                XElement bookmark = bmlsit2.FirstOrDefault();
+                XElement bookmark = matches.FirstOrDefault();
 
                 var bInfo = new bookmarkInfo
                 {
@@ -377,10 +373,7 @@ namespace Hibitore
             // invalid is saved empty.
             foreach (string tag in this.tagListList[id - 1])
             {
-                var tagx = new XElement("tag",
-                    tag
-                    );
-                xtaglist.Add(tagx);
+                xtaglist.Add(new XElement("tag", tag));
             }
             var bookmark = new XElement("bookmark" + id,
                                   new XAttribute("id", id),
@@ -412,7 +405,6 @@ namespace Hibitore
             double noValue = double.Parse(LogicalMark.NO_VALUE);
 
             var bInfo = new bookmarkInfo();
-            var myMon = new MonthCalendar();
             // Relative periods keep today as their dates; only fixed ranges carry parsed dates.
             bInfo.dateFrom = DateTime.Today;
             bInfo.dateTo = DateTime.Today;
@@ -494,17 +486,17 @@ namespace Hibitore
         {
             try
             {
-                var timeForm = new bookmarkEdit(this.fromDisplay(id));
-                if (timeForm.ShowDialog() == DialogResult.OK)
+                var editForm = new bookmarkEdit(this.fromDisplay(id));
+                if (editForm.ShowDialog() == DialogResult.OK)
                 {
-                    bookmarkInfo editted = timeForm.fromDisplay();
+                    bookmarkInfo edited = editForm.fromDisplay();
                     // conditionDisplay must run before saveXML. saveXML takes the tags from
                     // tagListList, which conditionDisplay sets, or empties when a tag no longer
                     // exists.
-                    this.conditionDisplay(id, editted);
+                    this.conditionDisplay(id, edited);
                     // The preset is written to the file at once, so it stays saved even if this
                     // dialog is later closed with Cancel.
-                    this.saveXML(id, editted);
+                    this.saveXML(id, edited);
                 }
 
             }

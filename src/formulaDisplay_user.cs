@@ -23,10 +23,6 @@ namespace Hibitore
         /// </summary>
         public void formulastr(List<string> strlist)
         {
-            Font mn = new Font("HGｺﾞｼｯｸM", 11, FontStyle.Regular);
-            Font BD = new Font("HGｺﾞｼｯｸM", 11, FontStyle.Bold);
-
-            int xloc = 0;
             int left = 3;
             int top = 4;
             // On the very first call lbllist is null, so nothing is removed and the cursor is not
@@ -42,7 +38,6 @@ namespace Hibitore
                 lbl.BringToFront();
                 left = left + lbl.Width + 5;
                 lbllist.Add(lbl);
-                xloc += 1;
             }
 
 
@@ -53,33 +48,33 @@ namespace Hibitore
         /// </summary>
         private Label stringlabel(string str)
         {
-            Font mn = new Font("HGｺﾞｼｯｸM", 11, FontStyle.Regular);
-            Font BD = new Font("HGｺﾞｼｯｸM", 11, FontStyle.Bold);
+            Font regularFont = new Font("HGｺﾞｼｯｸM", 11, FontStyle.Regular);
+            Font boldFont = new Font("HGｺﾞｼｯｸM", 11, FontStyle.Bold);
             Label lbl;
             if (str == LogicalMark.AND)
             {
-                lbl = new Label { Text = "AND", AutoSize = true, Font = BD, ForeColor = Color.Blue };
+                lbl = new Label { Text = "AND", AutoSize = true, Font = boldFont, ForeColor = Color.Blue };
             }
             else if (str == LogicalMark.OR)
             {
-                lbl = new Label { Text = "OR", AutoSize = true, Font = BD, ForeColor = Color.Blue };
+                lbl = new Label { Text = "OR", AutoSize = true, Font = boldFont, ForeColor = Color.Blue };
             }
             else if (str == LogicalMark.NOT)
             {
-                lbl = new Label { Text = "NOT", AutoSize = true, Font = BD, ForeColor = Color.Blue };
+                lbl = new Label { Text = "NOT", AutoSize = true, Font = boldFont, ForeColor = Color.Blue };
             }
             else if (str == LogicalMark.RIGHTPSIS)
             {
-                lbl = new Label { Text = ")", AutoSize = true, Font = BD, ForeColor = Color.Blue };
+                lbl = new Label { Text = ")", AutoSize = true, Font = boldFont, ForeColor = Color.Blue };
             }
             else if (str == LogicalMark.LEFTPSIS)
             {
-                lbl = new Label { Text = "(", AutoSize = true, Font = BD, ForeColor = Color.Blue };
+                lbl = new Label { Text = "(", AutoSize = true, Font = boldFont, ForeColor = Color.Blue };
             }
 
             else
             {
-                lbl = new Label { Text = str, AutoSize = true, Font = mn };
+                lbl = new Label { Text = str, AutoSize = true, Font = regularFont };
             }
             return lbl;
         }
@@ -93,7 +88,7 @@ namespace Hibitore
         public void initialcursor()
         {
             //カーソルを一番うしろにもっていく
-            cursorloc = cursorloclist.Count() - 1;
+            cursorloc = cursorloclist.Count - 1;
             cursor.Location = new Point(cursorloclist[cursorloc], 15);
         }
         public void movecursor(int cloc)
@@ -163,14 +158,14 @@ namespace Hibitore
         {
             get
             {
-                var pw = "";
+                var text = "";
                 foreach (Label lbl in lbllist ?? new List<Label>())
                 {
                     // Returns the displayed text, so logical marks come back as words or brackets,
                     // each after a space, e.g. " ( A AND B )".
-                    pw += " " + lbl.Text;
+                    text += " " + lbl.Text;
                 }
-                return pw;
+                return text;
             }
         }
     }

@@ -61,7 +61,7 @@ namespace Hibitore
             this.Name = "gettab";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "タグの取得";
-            this.Load += new System.EventHandler(this.Gettagta_Load);
+            this.Load += new System.EventHandler(this.Gettab_Load);
             this.splitContainer1.Panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.splitContainer1.ResumeLayout(false);

@@ -42,7 +42,7 @@ namespace Hibitore
             checkedlist_old = new List<string>(tags);
         }
 
-        private void Gettagta_Load(object sender, EventArgs e)
+        private void Gettab_Load(object sender, EventArgs e)
         {
             initdisplay();
         }
@@ -80,9 +80,9 @@ namespace Hibitore
                 }
                 splitContainer1.Panel2.Controls.Add(panellist[i]);
             }
-            foreach (var i in panellist)
+            foreach (var panel in panellist)
             {
-                i.inicheck(checkedlist);
+                panel.inicheck(checkedlist);
             }
             // Cleared after the boxes are ticked, so Setting_Click rebuilds the list from the
             // checkboxes alone and no tag is counted twice.
@@ -94,8 +94,7 @@ namespace Hibitore
 
             for (int i = 0; i <= 8; i++)
             {
-                List<string> list = panellist[i].gettablist();
-                checkedlist.AddRange(list);
+                checkedlist.AddRange(panellist[i].gettablist());
             }
             // The button's DialogResult is applied before this handler runs, so setting None here
             // keeps the form open.

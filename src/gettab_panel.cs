@@ -33,12 +33,11 @@ namespace Hibitore
             int y = categoryname.Bottom + 4;
             foreach (var tab in tablist)
             {
-                Font ft = new Font("HGｺﾞｼｯｸM", 13, FontStyle.Regular);
                 CheckBox cb = new CheckBox
                 {
                     Name = id.ToString(),
                     Location = new Point(3, y),
-                    Font = ft,
+                    Font = new Font("HGｺﾞｼｯｸM", 13, FontStyle.Regular),
                     Text = tab,
                     AutoSize = true
                 };
@@ -53,11 +52,9 @@ namespace Hibitore
         /// </summary>
         public List<string> gettablist()
         {
-            var checktabs = checkBoxes
+            return checkBoxes
                 .Where(s => s.Checked)
                 .Select(s => s.Text).ToList();
-
-            return checktabs;
         }
 
         /// <summary>
@@ -68,8 +65,8 @@ namespace Hibitore
         {
             foreach (var cb in checkBoxes)
             {
-                foreach (var tlista in tlist) {
-                    if (cb.Text == tlista)
+                foreach (var tag in tlist) {
+                    if (cb.Text == tag)
                     {
                         cb.Checked = true;
                     }

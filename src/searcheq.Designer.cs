@@ -5,7 +5,7 @@ namespace Hibitore
     partial class searcheq
     {
         public delegate void clickevent(object sender, System.EventArgs e);
-        clickevent[] C = new clickevent[9];
+        clickevent[] panelclick = new clickevent[9];
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -38,36 +38,36 @@ namespace Hibitore
                     new search_panel(7),
                     new search_panel(8),
                 };
-                for (var spanello = 0; spanello <= 8; spanello++)
+                for (var panelno = 0; panelno <= 8; panelno++)
                 {
-                    if (spanello != 0)
+                    if (panelno != 0)
                     {
-                        spanellist[spanello].Width = panelw;
-                        spanellist[spanello].Height = panelh;
+                        spanellist[panelno].Width = panelw;
+                        spanellist[panelno].Height = panelh;
                         // Panels 1-8 form a 4-column, 2-row grid to the right of panel 0. For
                         // example, panel 6 goes to column (6-1)%4 = 1 and row (6-1)/4 = 1.
-                        spanellist[spanello].Location = new System.Drawing.Point(nopanelwidth + panelw * ((spanello - 1) % 4), nopanelheight + panelh * ((spanello - 1) / 4));
+                        spanellist[panelno].Location = new System.Drawing.Point(nopanelwidth + panelw * ((panelno - 1) % 4), nopanelheight + panelh * ((panelno - 1) / 4));
                     }
                     else
                     {
-                        spanellist[spanello].Width = nopanelwidth;
+                        spanellist[panelno].Width = nopanelwidth;
                         // Panel 0 is a single column on the left that fills the height below the
                         // button row.
-                        spanellist[spanello].Height = ClientSize.Height - nopanelheight;
-                        spanellist[spanello].Location = new System.Drawing.Point(0, nopanelheight);
+                        spanellist[panelno].Height = ClientSize.Height - nopanelheight;
+                        spanellist[panelno].Location = new System.Drawing.Point(0, nopanelheight);
                     }
-                    Controls.Add(spanellist[spanello]);
-                    var buttonlist = new List<Button>(spanellist[spanello].tablistdic.Keys);
+                    Controls.Add(spanellist[panelno]);
+                    var buttonlist = new List<Button>(spanellist[panelno].tablistdic.Keys);
                     // The handler captures this per-iteration local rather than the loop counter,
                     // so each panel's buttons read their text from their own panel.
-                    var spanel = spanellist[spanello];
-                    C[spanello] = (object sender, EventArgs e) =>
+                    var spanel = spanellist[panelno];
+                    panelclick[panelno] = (object sender, EventArgs e) =>
                       {
                           var tabtxt = spanel.gettabtxt((Button)sender);
                           // The cursor at the last index of cursorloclist means the end of the
                           // expression, so the word is appended there. Otherwise it is inserted at
                           // the cursor and the cursor moves past it.
-                          if (formuladisplay.cursorloc == Enumerable.Count(formuladisplay.cursorloclist) - 1)
+                          if (formuladisplay.cursorloc == formuladisplay.cursorloclist.Count - 1)
                           {
                               equationstrlist.Add(tabtxt);
                               formuladisplay.formulastr(equationstrlist);
@@ -83,7 +83,7 @@ namespace Hibitore
                       };
                     foreach (var eachbutton in buttonlist)
                     {
-                        eachbutton.Click += C[spanello].Invoke;
+                        eachbutton.Click += panelclick[panelno].Invoke;
                     }
                 }
             }
@@ -111,7 +111,7 @@ namespace Hibitore
         #region 検索条件表示
         private void Andbutton_Click(object sender, EventArgs e)
         {
-            if (formuladisplay.cursorloc == Enumerable.Count(formuladisplay.cursorloclist) - 1)
+            if (formuladisplay.cursorloc == formuladisplay.cursorloclist.Count - 1)
             {
                 equationstrlist.Add(Resources.LogicalMark.AND);
                 formuladisplay.formulastr(equationstrlist);
@@ -127,7 +127,7 @@ namespace Hibitore
         }
         private void Orbutton_Click(object sender, EventArgs e)
         {
-            if (formuladisplay.cursorloc == Enumerable.Count(formuladisplay.cursorloclist) - 1)
+            if (formuladisplay.cursorloc == formuladisplay.cursorloclist.Count - 1)
             {
                 equationstrlist.Add(Resources.LogicalMark.OR);
                 formuladisplay.formulastr(equationstrlist);
@@ -143,7 +143,7 @@ namespace Hibitore
         }
         private void Notbutton_Click(object sender, EventArgs e)
         {
-            if (formuladisplay.cursorloc == Enumerable.Count(formuladisplay.cursorloclist) - 1)
+            if (formuladisplay.cursorloc == formuladisplay.cursorloclist.Count - 1)
             {
                 equationstrlist.Add(Resources.LogicalMark.NOT);
                 formuladisplay.formulastr(equationstrlist);
@@ -159,7 +159,7 @@ namespace Hibitore
         }
         private void Leftparenthesis_Click(object sender, EventArgs e)
         {
-            if (formuladisplay.cursorloc == Enumerable.Count(formuladisplay.cursorloclist) - 1)
+            if (formuladisplay.cursorloc == formuladisplay.cursorloclist.Count - 1)
             {
                 equationstrlist.Add(Resources.LogicalMark.LEFTPSIS);
                 formuladisplay.formulastr(equationstrlist);
@@ -175,7 +175,7 @@ namespace Hibitore
         }
         private void Rightparenthesis_Click(object sender, EventArgs e)
         {
-            if (formuladisplay.cursorloc == Enumerable.Count(formuladisplay.cursorloclist) - 1)
+            if (formuladisplay.cursorloc == formuladisplay.cursorloclist.Count - 1)
             {
                 equationstrlist.Add(Resources.LogicalMark.RIGHTPSIS);
                 formuladisplay.formulastr(equationstrlist);
@@ -199,7 +199,7 @@ namespace Hibitore
         {
             try
             {
-                if (Enumerable.Count(flist) != 0)
+                if (flist.Count != 0)
                 {
                     var formstr = string.Empty;
                     // t is zero until the first token is appended. It is only read to tell whether
@@ -251,15 +251,14 @@ namespace Hibitore
                     // Compute only parses and evaluates the expression. An unbalanced parenthesis,
                     // a dangling operator or a non-boolean result throws, and the caller treats
                     // that as a rejected expression.
-                    var bl = (bool)dt_test.Compute(formstr, "");
-                    return bl;
+                    return (bool)dt_test.Compute(formstr, "");
                 }
                 // An empty expression is accepted without evaluation.
                 return true;
             }
-            catch (Exception geah)
+            catch (Exception ex)
             {
-                throw geah;
+                throw ex;
             }
         }
 
