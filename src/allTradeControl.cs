@@ -620,7 +620,7 @@ namespace Hibitore
                 }
                 else
                 {
-                    //FileControlにある画像をロックを解除する。
+                    //imgControlにある画像をロックを解除する。
                     top_Search.imgControl.imgKill();
                 }
             }

@@ -343,7 +343,7 @@ namespace Hibitore
                     //修正中のものを保存しない場合
                     allTrade_Base.allTradeViewFlg = false;
 
-                    //FileControlにある画像をロックを解除する。
+                    //imgControlにある画像をロックを解除する。
                     top_Search.imgControl.imgKill();
                 }
 
@@ -458,7 +458,7 @@ namespace Hibitore
                 //一時ファイルから削除しておく
                 tmpfiledelete();
 
-                //FileControlにある画像をロックを解除する。
+                //imgControlにある画像をロックを解除する。
                 top_Search.imgControl.imgKill();
 
                 this.AutoScrollPosition = new System.Drawing.Point(0, 0);

@@ -48,9 +48,9 @@ namespace Hibitore
         public void clear()
         {
             DirectoryInfo dir = new DirectoryInfo(openTmpPath);
-            FileInfo[] filies = dir.GetFiles();
+            FileInfo[] files = dir.GetFiles();
 
-            foreach (FileInfo file in filies)
+            foreach (FileInfo file in files)
             {
                 file.Delete();
             }

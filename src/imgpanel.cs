@@ -16,8 +16,8 @@ namespace Hibitore
         /// <summary>
         /// Only the owner passed to the constructor is set; create tells which one.
         /// </summary>
-        private View_edit ff2;
-        private allTradeControl fff2;
+        private View_edit viewedit;
+        private allTradeControl tradecontrol;
         private bool create { get; set; }
         /// <summary>
         /// The id lives in the control's Name, so Name must stay numeric or int.Parse throws.
@@ -76,21 +76,21 @@ namespace Hibitore
             pictureBox1.ImageLocation = tmppath;
         }
 
-        public imgpanel(View_edit f2, int imgid)
+        public imgpanel(View_edit owner, int imgid)
         {
             InitializeComponent();
-            trid = f2.id;
+            trid = owner.id;
             imid = imgid;
-            ff2 = f2;
+            viewedit = owner;
             create = true;
         }
 
-        public imgpanel(allTradeControl f2, int imgid)
+        public imgpanel(allTradeControl owner, int imgid)
         {
             InitializeComponent();
-            trid = f2.id_base;
+            trid = owner.id_base;
             imid = imgid;
-            fff2 = f2;
+            tradecontrol = owner;
             create = false;
         }
 
@@ -114,13 +114,13 @@ namespace Hibitore
                     if (create)
                     {
                         // Each file name is listed once.
-                        if (!ff2.tmplist.Contains(pathname)) ff2.tmplist.Add(pathname);
-                        ff2.saveflg = true;//<-保存してない状態
+                        if (!viewedit.tmplist.Contains(pathname)) viewedit.tmplist.Add(pathname);
+                        viewedit.saveflg = true;//<-保存してない状態
                     }
                     else
                     {
-                        if (!fff2.tmplist.Contains(pathname)) fff2.tmplist.Add(pathname);
-                        fff2.saveflg = true;//<-保存してない状態
+                        if (!tradecontrol.tmplist.Contains(pathname)) tradecontrol.tmplist.Add(pathname);
+                        tradecontrol.saveflg = true;//<-保存してない状態
                     }
                 }
             }
@@ -163,13 +163,13 @@ namespace Hibitore
                         pictureBox1.ImageLocation = tmppath;
                         if (create)
                         {
-                            if (!ff2.tmplist.Contains(pathname)) ff2.tmplist.Add(pathname);
-                            ff2.saveflg = true;//<-保存してない状態
+                            if (!viewedit.tmplist.Contains(pathname)) viewedit.tmplist.Add(pathname);
+                            viewedit.saveflg = true;//<-保存してない状態
                         }
                         else
                         {
-                            if (!fff2.tmplist.Contains(pathname)) fff2.tmplist.Add(pathname);
-                            fff2.saveflg = true;//<-保存してない状態
+                            if (!tradecontrol.tmplist.Contains(pathname)) tradecontrol.tmplist.Add(pathname);
+                            tradecontrol.saveflg = true;//<-保存してない状態
                         }
                     }
                     else if (result == DialogResult.Cancel)
@@ -195,13 +195,13 @@ namespace Hibitore
                 File.Delete(tmppath);
                 if (create)
                 {
-                    ff2.Controls.Remove(this);
-                    ff2.imgpanels.Remove(this);
+                    viewedit.Controls.Remove(this);
+                    viewedit.imgpanels.Remove(this);
 
                     //同時に画像のリネーム
                     int i = 0;
-                    ff2.tmplist.Clear();
-                    foreach (imgpanel ipanel in ff2.imgpanels)
+                    viewedit.tmplist.Clear();
+                    foreach (imgpanel ipanel in viewedit.imgpanels)
                     {
                         // The old path is read before imid changes, because tmppath is derived
                         // from imid.
@@ -212,7 +212,7 @@ namespace Hibitore
 
                             //ファイル名変更
                             File.Move(file, ipanel.tmppath);
-                            ff2.tmplist.Add(ipanel.pathname);//保存リストに保存
+                            viewedit.tmplist.Add(ipanel.pathname);//保存リストに保存
 
                             ipanel.pictureBox1.ImageLocation = ipanel.tmppath;
                         }
@@ -220,18 +220,18 @@ namespace Hibitore
                         // past panels with no file.
                         i++;
                     }
-                    ff2.panelsort();
-                    ff2.saveflg = true;//<-保存してない状態
+                    viewedit.panelsort();
+                    viewedit.saveflg = true;//<-保存してない状態
                 }
                 else
                 {
-                    fff2.Controls.Remove(this);
-                    fff2.imgpanels.Remove(this);
+                    tradecontrol.Controls.Remove(this);
+                    tradecontrol.imgpanels.Remove(this);
 
                     //同時に画像のリネーム
                     int i = 0;
-                    fff2.tmplist.Clear();
-                    foreach (imgpanel ipanel in fff2.imgpanels)
+                    tradecontrol.tmplist.Clear();
+                    foreach (imgpanel ipanel in tradecontrol.imgpanels)
                     {
                         string file = ipanel.tmppath;
                         if (File.Exists(file))
@@ -240,14 +240,14 @@ namespace Hibitore
 
                             //ファイル名変更
                             File.Move(file, ipanel.tmppath);
-                            fff2.tmplist.Add(ipanel.pathname);//保存リストに保存
+                            tradecontrol.tmplist.Add(ipanel.pathname);//保存リストに保存
 
                             ipanel.pictureBox1.ImageLocation = ipanel.tmppath;
                         }
                         i++;
                     }
-                    fff2.panelsort();
-                    fff2.saveflg = true;//<-保存してない状態
+                    tradecontrol.panelsort();
+                    tradecontrol.saveflg = true;//<-保存してない状態
                 }
                 // 外したこのパネルは使われないので破棄する
                 Dispose();
@@ -269,11 +269,11 @@ namespace Hibitore
             {
                 if (create)
                 {
-                    ff2.AutoScrollPosition = new Point(0, 0);
+                    viewedit.AutoScrollPosition = new Point(0, 0);
                 }
                 else
                 {
-                    fff2.allTrade_base.AutoScrollPosition = new Point(0, 0);
+                    tradecontrol.allTrade_base.AutoScrollPosition = new Point(0, 0);
                 }
             }
             catch

@@ -41,7 +41,7 @@ namespace Hibitore
         /// <summary>
         ///コンテキストメニューを通常のクリックが発生した際のものにするメソッド
         /// </summary>
-        public void changestrip1()
+        public void changestripnormal()
         {
             lblobj.ContextMenuStrip = stripnormal;
         }
@@ -88,14 +88,14 @@ namespace Hibitore
         /// <param name="tp">タグ表示タグを格納したパネル</param>
         public taglabel(string name, tagpanel tp, int num, int ht)
         {
-            Font fn_ナショナル = new System.Drawing.Font("HGｺﾞｼｯｸM", 11, FontStyle.Regular);
+            Font font = new System.Drawing.Font("HGｺﾞｼｯｸM", 11, FontStyle.Regular);
 
 
             lblobj = new Label()
             {
                 Name = name,
                 Text = name,
-                Font = fn_ナショナル,
+                Font = font,
                 AutoSize = true,
                 Padding = new Padding()
                 {
@@ -137,7 +137,7 @@ namespace Hibitore
             // Cancelling a move is handled by the owning panel, not by this label.
             strips_movecancel.Click += new EventHandler(tp.tagmovedel_Click);
             lblobj.DoubleClick += new EventHandler(lbl_DoubleClick);
-            // Swapping the menu in changestrip1 and changestripins decides which actions a
+            // Swapping the menu in changestripnormal and changestripins decides which actions a
             // right-click offers, so every label must be switched when a move starts or ends.
             lblobj.AllowDrop = true;
 
@@ -169,11 +169,11 @@ namespace Hibitore
                     // throws, the tag is already gone from the panel.
                     ttp.tagremove(arrayindex);
                     tlist.delkeyword(lblobj.Text);
-                    // Every saved tag list is rewritten, indexes 0 through 8, so panelarrow must
+                    // Every saved tag list is rewritten, indexes 0 through 8, so panelarray must
                     // hold at least nine panels.
                     for (int i = 0; i <= 8; i++)
                     {
-                        dlist.newXML(i, ttp.tts.panelarrow[i].tagcategory.Text, ttp.tts.panelarrow[i].taglist);
+                        dlist.newXML(i, ttp.tts.panelarray[i].tagcategory.Text, ttp.tts.panelarray[i].taglist);
                     }
                 }
             }
@@ -237,7 +237,7 @@ namespace Hibitore
                                 // can include the new name.
                                 for (int i = 0; i <= 8; i++)
                                 {
-                                    dlist.newXML(i, ttp.tts.panelarrow[i].tagcategory.Text, ttp.tts.panelarrow[i].taglist);
+                                    dlist.newXML(i, ttp.tts.panelarray[i].tagcategory.Text, ttp.tts.panelarray[i].taglist);
                                 }
                             }
                         }
@@ -274,7 +274,7 @@ namespace Hibitore
         public void insertunder_Click_exec()
         {
             // Reads the source saved by move_Click_exec, so a move must have been started first.
-            ttp.tts.tagmove2(ttp.tts.movefrom.panelindex,
+            ttp.tts.tagmoveinsert(ttp.tts.movefrom.panelindex,
                              ttp.tts.movefrom.arrayindex,
                              ttp.tts.movefrom.tagname,
                              ttp.index,
@@ -287,7 +287,7 @@ namespace Hibitore
         /// </summary>
         public void insertover_Click_exec()
         {
-            ttp.tts.tagmove2(ttp.tts.movefrom.panelindex,
+            ttp.tts.tagmoveinsert(ttp.tts.movefrom.panelindex,
                              ttp.tts.movefrom.arrayindex,
                              ttp.tts.movefrom.tagname,
                              ttp.index,

@@ -185,10 +185,10 @@ namespace Hibitore
                         oldcategory = tagcategory.Text;
                         this.tagcategory.Text = i.drex;
                         // A rename rewrites the data for all nine panels 0 through 8, so
-                        // tts.panelarrow must hold at least nine entries.
+                        // tts.panelarray must hold at least nine entries.
                         for (int dpindex = 0; dpindex <= 8; dpindex++)
                         {
-                            dlist.newXML(dpindex, tts.panelarrow[dpindex].tagcategory.Text, tts.panelarrow[dpindex].taglist);
+                            dlist.newXML(dpindex, tts.panelarray[dpindex].tagcategory.Text, tts.panelarray[dpindex].taglist);
                             categoryTextSize();
                         }
                     }
@@ -276,7 +276,7 @@ namespace Hibitore
                 taglabel taglbl = new taglabel(tagn, this, this.index, eheight);
                 splitContainer1.Panel2.Controls.Add(taglbl.lblobj);
                 ttaglist.Add(taglbl);
-                taglbl.changestrip1();
+                taglbl.changestripnormal();
                 dlist.newXML(this.index, this.tagcategory.Text, this.taglist);
                 tagsort();
             }
@@ -309,7 +309,7 @@ namespace Hibitore
                 splitContainer1.Panel2.Controls.Add(taglbl.lblobj);
                 // An index greater than Count throws here and ends up in the general catch.
                 ttaglist.Insert(index, taglbl);
-                taglbl.changestrip1();
+                taglbl.changestripnormal();
                 dlist.newXML(this.index, this.tagcategory.Text, this.taglist);
                 tagsort();
             }
@@ -406,7 +406,7 @@ namespace Hibitore
         {
             // Appends the tag being moved to the end of this panel, which is the destination given
             // by index.
-            this.tts.tagmove3(this.tts.movefrom.panelindex, this.tts.movefrom.arrayindex, this.tts.movefrom.tagname, this.index);
+            this.tts.tagmoveappend(this.tts.movefrom.panelindex, this.tts.movefrom.arrayindex, this.tts.movefrom.tagname, this.index);
         }
 
         public void tagmovedel_Click(object sender, EventArgs e)

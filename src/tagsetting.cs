@@ -19,17 +19,17 @@ namespace Hibitore
         /// <summary>
         /// グループ0から8のパネル
         /// </summary>
-        public List<tagpanel> panelarrow { get; } = new List<tagpanel>();
+        public List<tagpanel> panelarray { get; } = new List<tagpanel>();
 
         /// <summary>
         /// 全グループ名。パネルの表示から毎回作るので、名前の変更後もそのまま最新になる
         /// </summary>
-        public List<string> categorylist => panelarrow.Select(s => s.tagcategory.Text).ToList();
+        public List<string> categorylist => panelarray.Select(s => s.tagcategory.Text).ToList();
 
         /// <summary>
         /// 全グループのタグ。追加・変更・削除・移動の後もパネルから毎回作る
         /// </summary>
-        public List<string> alltags => panelarrow.SelectMany(s => s.taglist).ToList();
+        public List<string> alltags => panelarray.SelectMany(s => s.taglist).ToList();
 
         /// <summary>
         /// 移動中のタグの移動元
@@ -78,7 +78,7 @@ namespace Hibitore
                 tp.tagcategory.Text = dlist.getlisttitle(i);
                 tp.initaglist = dlist.getlist(i);
                 splitContainer1.Panel2.Controls.Add(tp);
-                panelarrow.Add(tp);
+                panelarray.Add(tp);
                 // 罫線の幅はパネルの幅に合わせて引かれるので、大きさを決めてからタグを並べる
                 tp.objSize();
                 tp.initaglist.ForEach(tp.tagadd);
@@ -94,7 +94,7 @@ namespace Hibitore
             movefrom.panelindex = tlbl.ttp.index;
             movefrom.arrayindex = tlbl.arrayindex;
             movefrom.tagname = tlbl.lblobj.Name;
-            foreach (tagpanel tp in panelarrow)
+            foreach (tagpanel tp in panelarray)
             {
                 tp.ttaglist.ForEach(s => s.changestripins());
                 tp.tagmovestart();
@@ -104,25 +104,25 @@ namespace Hibitore
         /// <summary>
         /// 移動先のタグの上(toindex がそのタグ)または下(その次)に挿入する
         /// </summary>
-        public void tagmove2(int frompanel, int fromindex, string tagname, int topanel, int toindex)
+        public void tagmoveinsert(int frompanel, int fromindex, string tagname, int topanel, int toindex)
         {
-            panelarrow[frompanel].tagremove(fromindex);
+            panelarray[frompanel].tagremove(fromindex);
             // 同じグループで下へ移すときは、取り除いた分だけ挿入位置が一つ上がる
             if (frompanel == topanel && fromindex < toindex)
             {
                 toindex--;
             }
-            panelarrow[topanel].taginsert(tagname, toindex);
+            panelarray[topanel].taginsert(tagname, toindex);
             controlenable();
         }
 
         /// <summary>
         /// 移動先のグループの末尾に追加する
         /// </summary>
-        public void tagmove3(int frompanel, int fromindex, string tagname, int topanel)
+        public void tagmoveappend(int frompanel, int fromindex, string tagname, int topanel)
         {
-            panelarrow[frompanel].tagremove(fromindex);
-            panelarrow[topanel].tagadd(tagname);
+            panelarray[frompanel].tagremove(fromindex);
+            panelarray[topanel].tagadd(tagname);
             controlenable();
         }
 
@@ -132,9 +132,9 @@ namespace Hibitore
         public void controlenable()
         {
             movefrom.moveflag = false;
-            foreach (tagpanel tp in panelarrow)
+            foreach (tagpanel tp in panelarray)
             {
-                tp.ttaglist.ForEach(s => s.changestrip1());
+                tp.ttaglist.ForEach(s => s.changestripnormal());
                 tp.tagcategory.Enabled = true;
                 tp.newtagbtn.Enabled = true;
             }

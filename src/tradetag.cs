@@ -106,11 +106,11 @@ namespace Hibitore
                     //表示上のタグ削除
                     ttp.tagremove(arrayindex);
                     // Rewrites the saved tag list of every category, not only this tag's, for
-                    // indices 0 to 8. tts.panelarrow must hold at least nine entries, or the loop
+                    // indices 0 to 8. tts.panelarray must hold at least nine entries, or the loop
                     // throws and the general catch shows a system error.
                     for (int i = 0; i <= 8; i++)
                     {
-                        dlist.newXML(i, tts.panelarrow[i].tagcategory.Text, tts.panelarrow[i].taglist);
+                        dlist.newXML(i, tts.panelarray[i].tagcategory.Text, tts.panelarray[i].taglist);
                     }
                 }
             }
@@ -135,12 +135,10 @@ namespace Hibitore
         /// </summary>
         private void Tagname_DoubleClick(object sender, EventArgs e)
         {
-            tradelist tl = new tradelist();
             try
             {
                 inputdialog inputTagForm = new inputdialog("タグの変更", tagname.Text);
-                DialogResult resultText = inputTagForm.ShowDialog();
-                if (resultText == DialogResult.OK)
+                if (inputTagForm.ShowDialog() == DialogResult.OK)
                 {
                     // Only null or empty text is rejected here.
                     if (string.IsNullOrEmpty(inputTagForm.drex))
@@ -173,7 +171,7 @@ namespace Hibitore
                         // XML タグ変更(タグのリストを再び作成xml)
                         for (int i = 0; i <= 8; i++)
                         {
-                            dlist.newXML(i, tts.panelarrow[i].tagcategory.Text, tts.panelarrow[i].taglist);
+                            dlist.newXML(i, tts.panelarray[i].tagcategory.Text, tts.panelarray[i].taglist);
                         }
                         MessageBox.Show("タグを変更しました。");
                     }

@@ -66,22 +66,22 @@ namespace Hibitore.Tests
             WithForm((f, a) =>
             {
                 a.Dialogs = Input("ドル円");
-                f.panelarrow[0].newtagbtn.PerformClick();
+                f.panelarray[0].newtagbtn.PerformClick();
                 Assert.Equal(new[] { "ドル円" }, Tags(0));
                 new tradelist().addtradelist(DateTime.Today, 10, 1, 1000, "", new List<string> { "ドル円" });
 
-                Menu(f.panelarrow[0].ttaglist[0], "移動");
-                f.panelarrow[3].cont_add.Items[0].PerformClick();
+                Menu(f.panelarray[0].ttaglist[0], "移動");
+                f.panelarray[3].cont_add.Items[0].PerformClick();
                 Assert.Empty(Tags(0));
                 Assert.Equal(new[] { "ドル円" }, Tags(3));
                 Assert.Equal(new[] { "ドル円" }, TradeTags());
 
                 a.Dialogs = Input("ユーロ円");
-                DoubleClick(f.panelarrow[3].ttaglist[0].lblobj);
+                DoubleClick(f.panelarray[3].ttaglist[0].lblobj);
                 Assert.Equal(new[] { "ユーロ円" }, Tags(3));
                 Assert.Equal(new[] { "ユーロ円" }, TradeTags());
 
-                Menu(f.panelarrow[3].ttaglist[0], "削除");
+                Menu(f.panelarray[3].ttaglist[0], "削除");
                 Assert.Empty(Tags(3));
                 Assert.Empty(TradeTags());
                 Assert.Empty(f.alltags);
@@ -93,13 +93,13 @@ namespace Hibitore.Tests
         {
             WithForm((f, a) =>
             {
-                f.panelarrow[0].tagadd("a");
-                f.panelarrow[1].tagadd("b");
+                f.panelarray[0].tagadd("a");
+                f.panelarray[1].tagadd("b");
                 a.Dialogs = Input("a");
-                f.panelarrow[2].newtagbtn.PerformClick();
-                DoubleClick(f.panelarrow[1].ttaglist[0].lblobj);
+                f.panelarray[2].newtagbtn.PerformClick();
+                DoubleClick(f.panelarray[1].ttaglist[0].lblobj);
                 a.Dialogs = Input("");
-                f.panelarrow[2].newtagbtn.PerformClick();
+                f.panelarray[2].newtagbtn.PerformClick();
                 Assert.Equal(2, a.Messages.Count(s => s.StartsWith("すでに同名のタグ")));
                 Assert.Contains("タグ名は空文字では登録できません。", a.Messages);
                 Assert.Equal(new[] { "a", "b" }, f.alltags);
@@ -107,8 +107,8 @@ namespace Hibitore.Tests
                 Assert.Empty(Tags(2));
 
                 a.Dialogs = Input("為替");
-                DoubleClick(f.panelarrow[0].tagcategory);
-                DoubleClick(f.panelarrow[1].tagcategory);
+                DoubleClick(f.panelarray[0].tagcategory);
+                DoubleClick(f.panelarray[1].tagcategory);
                 Assert.Contains(a.Messages, s => s.StartsWith("すでに同名のグループ"));
                 Assert.Equal("為替", Group(0).Name.LocalName);
                 Assert.Equal("group1", Group(1).Name.LocalName);
@@ -116,9 +116,9 @@ namespace Hibitore.Tests
                 // 空白を含む名前や数字で始まる名前もグループ名にできる
                 int shown = a.Messages.Count;
                 a.Dialogs = Input("2 手法");
-                DoubleClick(f.panelarrow[2].tagcategory);
+                DoubleClick(f.panelarray[2].tagcategory);
                 Assert.Equal(shown, a.Messages.Count);
-                Assert.Equal("2 手法", f.panelarrow[2].tagcategory.Text);
+                Assert.Equal("2 手法", f.panelarray[2].tagcategory.Text);
                 Assert.Equal("2 手法", new taglistDB().getlisttitle(2));
             });
         }
@@ -128,9 +128,9 @@ namespace Hibitore.Tests
         {
             WithForm((f, a) =>
             {
-                var p = f.panelarrow[0];
+                var p = f.panelarray[0];
                 new[] { "a", "b", "c", "d" }.ToList().ForEach(p.tagadd);
-                f.panelarrow[1].tagadd("x");
+                f.panelarray[1].tagadd("x");
 
                 Menu(p.ttaglist[0], "移動");
                 Menu(p.ttaglist[2], "下に挿入");
@@ -139,7 +139,7 @@ namespace Hibitore.Tests
                 Menu(p.ttaglist[0], "上に挿入");
                 Assert.Equal(new[] { "d", "b", "c", "a" }, Tags(0));
                 Menu(p.ttaglist[1], "移動");
-                Menu(f.panelarrow[1].ttaglist[0], "上に挿入");
+                Menu(f.panelarray[1].ttaglist[0], "上に挿入");
                 Assert.Equal(new[] { "d", "c", "a" }, Tags(0));
                 Assert.Equal(new[] { "b", "x" }, Tags(1));
                 Assert.Equal(new[] { "d", "c", "a" }, p.taglist);
@@ -152,24 +152,24 @@ namespace Hibitore.Tests
         {
             WithForm((f, a) =>
             {
-                f.panelarrow[0].tagadd("a");
-                f.panelarrow[0].tagadd("b");
-                f.panelarrow[4].tagadd("c");
+                f.panelarray[0].tagadd("a");
+                f.panelarray[0].tagadd("b");
+                f.panelarray[4].tagadd("c");
                 string before = File.ReadAllText(TagFile);
 
-                Menu(f.panelarrow[0].ttaglist[1], "移動");
+                Menu(f.panelarray[0].ttaglist[1], "移動");
                 Assert.True(f.movefrom.moveflag);
                 Assert.Equal(new object[] { 0, 1, "b" }, new object[] { f.movefrom.panelindex, f.movefrom.arrayindex, f.movefrom.tagname });
-                Assert.False(f.panelarrow[8].newtagbtn.Enabled);
-                Assert.False(f.panelarrow[8].tagcategory.Enabled);
+                Assert.False(f.panelarray[8].newtagbtn.Enabled);
+                Assert.False(f.panelarray[8].tagcategory.Enabled);
 
-                Menu(f.panelarrow[4].ttaglist[0], "移動の取り消し");
+                Menu(f.panelarray[4].ttaglist[0], "移動の取り消し");
                 Assert.False(f.movefrom.moveflag);
-                Assert.True(f.panelarrow.All(s => s.newtagbtn.Enabled && s.tagcategory.Enabled));
+                Assert.True(f.panelarray.All(s => s.newtagbtn.Enabled && s.tagcategory.Enabled));
                 Assert.Equal(before, File.ReadAllText(TagFile));
                 Assert.Equal(new[] { "a", "b", "c" }, f.alltags);
                 // 通常のメニューに戻っているので、もう一度移動を始められる
-                Menu(f.panelarrow[0].ttaglist[0], "移動");
+                Menu(f.panelarray[0].ttaglist[0], "移動");
                 Assert.Equal("a", f.movefrom.tagname);
             });
         }

@@ -49,8 +49,8 @@ namespace Hibitore
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("sampleTrade1", resourceCulture);
-                return (Bitmap) obj2;
+                object obj = ResourceManager.GetObject("sampleTrade1", resourceCulture);
+                return (Bitmap) obj;
             }
         }
     }
