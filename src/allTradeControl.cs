@@ -522,7 +522,7 @@ namespace Hibitore
                 comment_input.Text = string.Empty;
                 imgpanelalldelete();
                 taglist_trade.clearlabel();
-                taglist.Clear();
+                taglist = new List<string>();
                 saveflg = true;
             }
             catch (Exception ex)

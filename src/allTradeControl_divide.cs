@@ -390,7 +390,7 @@ namespace Hibitore
                     comment_input.Text = string.Empty;
                     imgpanelalldelete();
                     taglist_trade.clearlabel();
-                    taglist.Clear();
+                    taglist = new List<string>();
 
                     // Set even though nothing was typed, so closing after a clear still asks
                     // whether to save.

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Hibitore.Resources;
@@ -89,7 +90,12 @@ namespace Hibitore.Tests
             Ui(a =>
             {
                 var list = Seed();
-                var f = new allTrade_Base(list, 0, new Top_search());
+                // メイン画面の検索結果にも同じトレードを載せておく
+                var top = new Top_search();
+                top.Show();
+                Find<DateTimePicker>(top, "date_from").Value = new DateTime(2024, 1, 1);
+                Click(top, "search_btn");
+                var f = new allTrade_Base(list, 0, top);
                 f.Show(); TestData.Pump();
                 var n = f.allTradeControl1;
                 Assert.Single(n.Controls.OfType<PictureBox>());
@@ -112,6 +118,19 @@ namespace Hibitore.Tests
                 Assert.True(File.Exists(Path.Combine(dir, "1_1.jpg")));
                 Assert.Empty(Directory.GetFiles(Path.Combine(dir, "tmp")));
 
+                // 更新のあとクリアして保存せずに閉じても、トレードのタグはメモリ上にも残る
+                Click(n, "edit_btn");
+                Click(n, "clear_btn");
+                a.Answer = DialogResult.No;
+                f.Close(); TestData.Pump();
+                a.Answer = DialogResult.OK;
+                var results = (List<tradeinformation>)typeof(Top_search).GetField("results", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(top);
+                Assert.Equal(new[] { "A" }, results.Single(t => t.id == 1).taglist);
+                Assert.Equal(new[] { "A" }, list[0].taglist);
+                f = new allTrade_Base(list, 0, top);
+                f.Show(); TestData.Pump();
+                n = f.allTradeControl1;
+
                 Click(n, "delete_btn");
                 Assert.Null(Trade(dir, 1));
                 Assert.False(File.Exists(Path.Combine(dir, "1_1.jpg")));
@@ -124,6 +143,7 @@ namespace Hibitore.Tests
                 Assert.Empty(list);
                 Assert.True(f.IsDisposed);
                 Assert.Empty(XDocument.Load(Path.Combine(dir, "tradelists_divide.xml")).Root.Elements());
+                top.Dispose();
             });
         }
 
